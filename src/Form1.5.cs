@@ -490,7 +490,7 @@ namespace BTW_ETJ
             // 
             this.tagprecede2toolStripTextBox.Name = "tagprecede2toolStripTextBox";
             this.tagprecede2toolStripTextBox.Size = new System.Drawing.Size(500, 19);
-            this.tagprecede2toolStripTextBox.Click += new System.EventHandler(this.tagprecede2toolStripTextBox_Click);
+            this.tagprecede2toolStripTextBox.TextChanged += new System.EventHandler(this.tagprecede2toolStripTextBox_TextChanged);
             // 
             // tagfollow2ToolStripMenuItem
             // 
