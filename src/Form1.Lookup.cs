@@ -8,9 +8,36 @@ namespace BTW_ETJ
     {
         #region 検索
         /// <summary>textBox1 の選択部分、なければ全文。</summary>
-        private string MyWord() { return ""; }
+        private string MyWord() { return (textBox1.SelectionLength > 0 ? textBox1.SelectedText : textBox1.Text).Trim(); }
         /// <summary>mode: 0 通常, 1 自動編集, 2-5 一〜四文字カット, 6 inge, 7 iesy, 8 vesf, 9 vesfe。</summary>
-        private static string MyEditWord(string word, int mode) { return word; }
+        private static string MyEditWord(string word, int mode)
+        {
+            switch (mode) {
+                case 1: return MyEditWord(word, MyAutoEdit(word));
+                case 2: case 3: case 4: case 5: return word.Length > mode - 1 ? word.Substring(0, word.Length - (mode - 1)) : word;
+                case 6: return MyReplaceEnd(word, "ing", "e");
+                case 7: return MyReplaceEnd(word, "ies", "y");
+                case 8: return MyReplaceEnd(word, "ves", "f");
+                case 9: return MyReplaceEnd(word, "ves", "fe");
+                default: return word; }
+        }
+
+        /// <summary>自動編集: 語尾から編集を選ぶ。</summary>
+        private static int MyAutoEdit(string word)
+        {
+            string w = word.ToLowerInvariant();
+            if (w.EndsWith("ies")) { return 7; }
+            if (w.EndsWith("ves")) { return 8; }
+            if (w.EndsWith("ing")) { return 4; }
+            if (w.EndsWith("ed") || w.EndsWith("ly") || w.EndsWith("sses") || w.EndsWith("xes") || w.EndsWith("ches") || w.EndsWith("shes") || w.EndsWith("oes")) { return 3; }
+            if (w.EndsWith("s") && !w.EndsWith("ss")) { return 2; }
+            return 0;
+        }
+
+        private static string MyReplaceEnd(string word, string end, string by)
+        {
+            return word.Length > end.Length && word.EndsWith(end, StringComparison.OrdinalIgnoreCase) ? word.Substring(0, word.Length - end.Length) + by : word;
+        }
         /// <summary>site: メニュー名 (yourdic, dictionarylyrics, infoseek検索idiom, option2site3, マルチ翻訳, 検索 ...) で word を引く。</summary>
         private void MyLookupSite(string site, string word) { }
         private void contextMenuStrip1_Opening(object sender, CancelEventArgs e) { }
