@@ -7,6 +7,8 @@ namespace BTW_ETJ
     public partial class Form1
     {
         #region エージェント
+        /// <summary>起動時の準備。</summary>
+        private void MyAgentInitialize() { }
         /// <summary>キャラクターを解放する (終了時)。</summary>
         private void MyCloseAgent() { }
         private void animationtoolStripComboBox_SelectedIndexChanged(object sender, EventArgs e) { }

@@ -7,6 +7,8 @@ namespace BTW_ETJ
     public partial class Form1
     {
         #region テキスト編集
+        /// <summary>起動時の準備。</summary>
+        private void MyEditInitialize() { }
         private void textBox1_Leave(object sender, EventArgs e) { }
         private void timer3_Tick(object sender, EventArgs e) { }
         private void toolStripTextBox37_KeyPress(object sender, KeyPressEventArgs e) { }

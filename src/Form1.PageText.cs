@@ -7,6 +7,8 @@ namespace BTW_ETJ
     public partial class Form1
     {
         #region ページ選択文字列
+        /// <summary>ページの右クリックで contextMenuStrip2 を開くようにする (DocumentCompleted から)。</summary>
+        private void MyHookPageMenu(WebBrowser wb) { }
         /// <summary>表示中のページで選択されている文字列。</summary>
         private string MyPageWord() { return ""; }
         private void addコピーiesyToolStripMenuItem1_Click(object sender, EventArgs e) { }

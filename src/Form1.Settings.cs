@@ -47,6 +47,9 @@ namespace BTW_ETJ
         {
             InitializeComponent();
             OtherInitialize();
+            MyEditInitialize();
+            MyFavoritesInitialize();
+            MyAgentInitialize();
         }
 
         #region 設定ファイル
