@@ -186,7 +186,9 @@ namespace BTW_ETJ
         /// <summary>バーを持つスプリッターの幅を narrow, middle, wide の順に送る。</summary>
         private void MyStepSplitter(SplitContainer sc)
         {
-            int next = sc.SplitterDistance < mysplitternarrow ? mysplitternarrow : sc.SplitterDistance < mysplittermiddle ? mysplittermiddle : sc.SplitterDistance < mysplitterwide ? mysplitterwide : mysplitternarrow;
+            // 今の幅に近い段の次へ (Mono は 1 ピクセル少なく置くことがある)。
+            int d = sc.SplitterDistance;
+            int next = d < (mysplitternarrow + mysplittermiddle) / 2 ? mysplittermiddle : d < (mysplittermiddle + mysplitterwide) / 2 ? mysplitterwide : mysplitternarrow;
             int max = (sc.Orientation == Orientation.Vertical ? sc.Width : sc.Height) - sc.SplitterWidth - sc.Panel2MinSize;
             sc.SplitterDistance = Math.Max(sc.Panel1MinSize, Math.Min(next, max));
         }

@@ -9,7 +9,7 @@ namespace BTW_ETJ.Tests
     static class FormHelper
     {
         public static readonly string IniPath = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "BTW_ETJ.ini");
-        public static readonly string ShippedIni = File.ReadAllText(IniPath);
+        public static readonly string ShippedIni = File.ReadAllText(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "shipped", "BTW_ETJ.ini"));
 
         /// <summary>A new Form1 that reads the given settings text (the shipped file when null).</summary>
         public static Form1 NewForm(string ini = null)
