@@ -46,6 +46,8 @@ namespace BTW_ETJ
         public Form1()
         {
             InitializeComponent();
+            // Mono の TextBox は自前の ContextMenu を持ち、contextMenuStrip1 より先に出してしまう。
+            textBox1.ContextMenu = null;
             OtherInitialize();
             MyEditInitialize();
             MyFavoritesInitialize();
