@@ -38,8 +38,7 @@ namespace BTW_ETJ
         private void contextMenuStrip2_Opening(object sender, CancelEventArgs e)
         {
             bool has = MyPageWord() != "";
-            foreach (ToolStripItem item in contextMenuStrip2.Items) {
-                if (item != speakToolStripMenuItem1 && item != 辞書ファイルToolStripMenuItem1) { item.Enabled = has; } }
+            foreach (ToolStripItem item in contextMenuStrip2.Items) { item.Enabled = has; }
         }
 
         /// <summary>一覧から選んだときだけ変える (myaddfiller は myfiller の添字)。</summary>

@@ -68,7 +68,7 @@ namespace BTW_ETJ.Tests
                 wb.ContextMenuStrip.Show(wb, new Point(5, 5));
                 menu.Close();
                 Assert.Same(menu, wb.ContextMenuStrip);
-                foreach (ToolStripItem item in menu.Items) { if (item != speak && item != wordList) { Assert.False(item.Enabled, item.Name); } }
+                foreach (ToolStripItem item in menu.Items) { Assert.False(item.Enabled, item.Name); }
             }
         }
 
