@@ -1,5 +1,6 @@
 using System;
 using System.ComponentModel;
+using System.IO;
 using System.Windows.Forms;
 
 namespace BTW_ETJ
@@ -7,12 +8,84 @@ namespace BTW_ETJ
     public partial class Form1
     {
         #region お気に入り
-        /// <summary>起動時の準備。</summary>
-        private void MyFavoritesInitialize() { }
-        private void treeView1_Click(object sender, EventArgs e) { }
-        private void treeView1_MouseDown(object sender, MouseEventArgs e) { }
-        private void treeView1_MouseMove(object sender, MouseEventArgs e) { }
-        private void お気に入りtoolStripButton_Click(object sender, EventArgs e) { }
+        /// <summary>お気に入りのフォルダー (mycurdir の下)。</summary>
+        private string myfavoritesdir;
+        /// <summary>treeView1 のマウスの下の項目のアドレス。</summary>
+        private ToolTip myfavoritestip;
+
+        /// <summary>起動時の準備。フォルダーを作り、treeView1 に並べ、_fileSystemWatcher で見張る。</summary>
+        private void MyFavoritesInitialize()
+        {
+            myfavoritesdir = Path.Combine(mycurdir, "お気に入り");
+            Directory.CreateDirectory(myfavoritesdir);
+            myfavoritestip = new ToolTip(components);
+            MyFavoritesRefresh(null, null);
+            _fileSystemWatcher = new FileSystemWatcher(myfavoritesdir);
+            components.Add(_fileSystemWatcher);
+            _fileSystemWatcher.IncludeSubdirectories = true;
+            // イベントは UI のスレッドの外で起きるので、フォームに戻して受ける。
+            _fileSystemWatcher.SynchronizingObject = this;
+            _fileSystemWatcher.Created += new FileSystemEventHandler(MyFavoritesRefresh);
+            _fileSystemWatcher.Changed += new FileSystemEventHandler(MyFavoritesRefresh);
+            _fileSystemWatcher.Deleted += new FileSystemEventHandler(MyFavoritesRefresh);
+            _fileSystemWatcher.Renamed += new RenamedEventHandler(MyFavoritesRefresh);
+            _fileSystemWatcher.EnableRaisingEvents = true;
+        }
+
+        /// <summary>treeView1 をフォルダーの今の中身で作り直す。</summary>
+        private void MyFavoritesRefresh(object sender, FileSystemEventArgs e)
+        {
+            treeView1.BeginUpdate();
+            treeView1.Nodes.Clear();
+            MyFavoritesFill(treeView1.Nodes, myfavoritesdir);
+            treeView1.ExpandAll();
+            treeView1.EndUpdate();
+        }
+
+        /// <summary>フォルダーは子を持つ節 (imgList 0)、*.url は一つずつ (imgList 1, Tag はアドレス)。選択中は imgList 2。</summary>
+        private static void MyFavoritesFill(TreeNodeCollection nodes, string dir)
+        {
+            string[] dirs = Directory.GetDirectories(dir); Array.Sort(dirs);
+            foreach (string d in dirs) { MyFavoritesFill(nodes.Add(null, Path.GetFileName(d), 0, 2).Nodes, d); }
+            string[] files = Directory.GetFiles(dir, "*.url"); Array.Sort(files);
+            foreach (string f in files) { nodes.Add(null, Path.GetFileNameWithoutExtension(f), 1, 2).Tag = MyFavoriteUrl(f); }
+        }
+
+        /// <summary>インターネットショートカットの "URL=" の行のアドレス。なければ、または書き込み中で読めなければ null。</summary>
+        private static string MyFavoriteUrl(string file)
+        {
+            try {
+                foreach (string line in File.ReadAllLines(file)) { if (line.StartsWith("URL=")) { return line.Substring(4); } } }
+            catch (IOException) { }
+            return null;
+        }
+
+        private void お気に入りtoolStripButton_Click(object sender, EventArgs e)
+        {
+            WebBrowser wb = (WebBrowser)tabControl1.SelectedTab.Controls[0];
+            if (wb.Url == null) { return; }
+            string name = wb.DocumentTitle != "" ? wb.DocumentTitle : wb.Url.AbsoluteUri;
+            foreach (char c in Path.GetInvalidFileNameChars()) { name = name.Replace(c, '_'); }
+            File.WriteAllText(Path.Combine(myfavoritesdir, name + ".url"), "[InternetShortcut]\r\nURL=" + wb.Url.AbsoluteUri + "\r\n");
+        }
+
+        private void treeView1_MouseDown(object sender, MouseEventArgs e) { _intX = e.X; _intY = e.Y; }
+
+        /// <summary>押した所の項目のアドレスを今のペインで開く。フォルダーは何もしない。</summary>
+        private void treeView1_Click(object sender, EventArgs e)
+        {
+            TreeNode node = treeView1.GetNodeAt(_intX, _intY);
+            if (node == null || !(node.Tag is string)) { return; }
+            toolStripStatusLabel1.Text = (string)node.Tag;
+            ((WebBrowser)tabControl1.SelectedTab.Controls[0]).Navigate((string)node.Tag);
+        }
+
+        private void treeView1_MouseMove(object sender, MouseEventArgs e)
+        {
+            TreeNode node = treeView1.GetNodeAt(e.X, e.Y);
+            string tip = node == null ? "" : node.Tag as string ?? "";
+            if (myfavoritestip.GetToolTip(treeView1) != tip) { myfavoritestip.SetToolTip(treeView1, tip); }
+        }
         #endregion
     }
 }
