@@ -6,6 +6,12 @@ namespace BTW_ETJ
 {
     public partial class Form1
     {
+        #region 検索の値
+        private string[] mykeywordsite = { "lyrics", "idiom", "phrase" };
+        /// <summary>マルチ翻訳の言語 (英, 韓, 中, 仏, 独, 伊, 西, 葡)。言語メニューは X から日, 日から X の順に並ぶ。</summary>
+        private string[] mymultilangcode = { "en", "ko", "zh-Hans", "fr", "de", "it", "es", "pt" };
+        #endregion
+
         #region 検索
         /// <summary>textBox1 の選択部分、なければ全文。</summary>
         private string MyWord() { return (textBox1.SelectionLength > 0 ? textBox1.SelectedText : textBox1.Text).Trim(); }
@@ -38,103 +44,183 @@ namespace BTW_ETJ
         {
             return word.Length > end.Length && word.EndsWith(end, StringComparison.OrdinalIgnoreCase) ? word.Substring(0, word.Length - end.Length) + by : word;
         }
+
         /// <summary>site: メニュー名 (yourdic, dictionarylyrics, infoseek検索idiom, option2site3, マルチ翻訳, 検索 ...) で word を引く。</summary>
-        private void MyLookupSite(string site, string word) { }
-        private void contextMenuStrip1_Opening(object sender, CancelEventArgs e) { }
-        private void dictionaryidiomToolStripMenuItem_Click(object sender, EventArgs e) { }
-        private void dictionaryiesyToolStripMenuItem_Click(object sender, EventArgs e) { }
-        private void dictionaryingeToolStripMenuItem_Click(object sender, EventArgs e) { }
-        private void dictionarylyricsToolStripMenuItem_Click(object sender, EventArgs e) { }
-        private void dictionaryphraseToolStripMenuItem_Click(object sender, EventArgs e) { }
-        private void dictionaryvesfToolStripMenuItem_Click(object sender, EventArgs e) { }
-        private void dictionaryvesfeToolStripMenuItem_Click(object sender, EventArgs e) { }
-        private void dictionary一文字カットToolStripMenuItem_Click(object sender, EventArgs e) { }
-        private void dictionary三文字カットToolStripMenuItem_Click(object sender, EventArgs e) { }
-        private void dictionary二文字カットToolStripMenuItem_Click(object sender, EventArgs e) { }
-        private void dictionary四文字カットToolStripMenuItem_Click(object sender, EventArgs e) { }
-        private void dictionary自動編集ToolStripMenuItem_Click(object sender, EventArgs e) { }
-        private void dictionary通常ToolStripMenuItem_Click(object sender, EventArgs e) { }
-        private void encartaiesyToolStripMenuItem_Click(object sender, EventArgs e) { }
-        private void encartaingeToolStripMenuItem_Click(object sender, EventArgs e) { }
-        private void encartavesfToolStripMenuItem_Click(object sender, EventArgs e) { }
-        private void encartavesfeToolStripMenuItem_Click(object sender, EventArgs e) { }
-        private void encarta一文字カットToolStripMenuItem_Click(object sender, EventArgs e) { }
-        private void encarta三文字カットToolStripMenuItem_Click(object sender, EventArgs e) { }
-        private void encarta二文字カットToolStripMenuItem_Click(object sender, EventArgs e) { }
-        private void encarta四文字カットToolStripMenuItem_Click(object sender, EventArgs e) { }
-        private void encarta自動編集ToolStripMenuItem_Click(object sender, EventArgs e) { }
-        private void encarta通常ToolStripMenuItem_Click(object sender, EventArgs e) { }
-        private void infoseek検索idiomToolStripMenuItem_Click(object sender, EventArgs e) { }
-        private void infoseek検索lyricsToolStripMenuItem_Click(object sender, EventArgs e) { }
-        private void infoseek検索phraseToolStripMenuItem_Click(object sender, EventArgs e) { }
-        private void infoseek検索通常ToolStripMenuItem_Click(object sender, EventArgs e) { }
-        private void msn検索idiomToolStripMenuItem_Click(object sender, EventArgs e) { }
-        private void msn検索lyricsToolStripMenuItem_Click(object sender, EventArgs e) { }
-        private void msn検索phraseToolStripMenuItem_Click(object sender, EventArgs e) { }
-        private void msn検索通常ToolStripMenuItem_Click(object sender, EventArgs e) { }
-        private void option1site1ToolStripMenuItem_Click(object sender, EventArgs e) { }
-        private void option1site2ToolStripMenuItem_Click(object sender, EventArgs e) { }
-        private void option1site3ToolStripMenuItem_Click(object sender, EventArgs e) { }
-        private void option1通常ToolStripMenuItem_Click(object sender, EventArgs e) { }
-        private void option2site1ToolStripMenuItem_Click(object sender, EventArgs e) { }
-        private void option2site2ToolStripMenuItem_Click(object sender, EventArgs e) { }
-        private void option2site3ToolStripMenuItem_Click(object sender, EventArgs e) { }
-        private void option2通常ToolStripMenuItem_Click(object sender, EventArgs e) { }
-        private void option3site1ToolStripMenuItem_Click(object sender, EventArgs e) { }
-        private void option3site2ToolStripMenuItem_Click(object sender, EventArgs e) { }
-        private void option3site3ToolStripMenuItem_Click(object sender, EventArgs e) { }
-        private void option3通常ToolStripMenuItem_Click(object sender, EventArgs e) { }
-        private void specialenglishToolStripMenuItem_Click(object sender, EventArgs e) { }
-        private void virtualearthToolStripMenuItem_Click(object sender, EventArgs e) { }
-        private void wikipediaToolStripMenuItem_Click(object sender, EventArgs e) { }
-        private void yahoo検索idiomToolStripMenuItem_Click(object sender, EventArgs e) { }
-        private void yahoo検索lyricsToolStripMenuItem_Click(object sender, EventArgs e) { }
-        private void yahoo検索phraseToolStripMenuItem_Click(object sender, EventArgs e) { }
-        private void yahoo検索通常ToolStripMenuItem_Click(object sender, EventArgs e) { }
-        private void yahoo辞書iesyToolStripMenuItem_Click(object sender, EventArgs e) { }
-        private void yahoo辞書ingeToolStripMenuItem_Click(object sender, EventArgs e) { }
-        private void yahoo辞書vesfToolStripMenuItem_Click(object sender, EventArgs e) { }
-        private void yahoo辞書vesfeToolStripMenuItem_Click(object sender, EventArgs e) { }
-        private void yahoo辞書一文字カットToolStripMenuItem_Click(object sender, EventArgs e) { }
-        private void yahoo辞書三文字カットToolStripMenuItem_Click(object sender, EventArgs e) { }
-        private void yahoo辞書二文字カットToolStripMenuItem_Click(object sender, EventArgs e) { }
-        private void yahoo辞書四文字カットToolStripMenuItem_Click(object sender, EventArgs e) { }
-        private void yahoo辞書自動編集ToolStripMenuItem_Click(object sender, EventArgs e) { }
-        private void yahoo辞書通常ToolStripMenuItem_Click(object sender, EventArgs e) { }
-        private void yourdiciesyToolStripMenuItem_Click(object sender, EventArgs e) { }
-        private void yourdicingeToolStripMenuItem_Click(object sender, EventArgs e) { }
-        private void yourdicvesfToolStripMenuItem_Click(object sender, EventArgs e) { }
-        private void yourdicvesfeToolStripMenuItem_Click(object sender, EventArgs e) { }
-        private void yourdic一文字カットToolStripMenuItem_Click(object sender, EventArgs e) { }
-        private void yourdic三文字カットToolStripMenuItem_Click(object sender, EventArgs e) { }
-        private void yourdic二文字カットToolStripMenuItem_Click(object sender, EventArgs e) { }
-        private void yourdic四文字カットToolStripMenuItem_Click(object sender, EventArgs e) { }
-        private void yourdic自動編集ToolStripMenuItem_Click(object sender, EventArgs e) { }
-        private void yourdic通常ToolStripMenuItem_Click(object sender, EventArgs e) { }
-        private void ウィキペディアToolStripMenuItem_Click(object sender, EventArgs e) { }
-        private void マップToolStripMenuItem_Click(object sender, EventArgs e) { }
-        private void マルチ翻訳ToolStripMenuItem_Click(object sender, EventArgs e) { }
-        private void 中から日ToolStripMenuItem_Click(object sender, EventArgs e) { }
-        private void 仏から日ToolStripMenuItem_Click(object sender, EventArgs e) { }
-        private void 伊から日ToolStripMenuItem_Click(object sender, EventArgs e) { }
-        private void 日から中ToolStripMenuItem_Click(object sender, EventArgs e) { }
-        private void 日から仏ToolStripMenuItem_Click(object sender, EventArgs e) { }
-        private void 日から伊ToolStripMenuItem_Click(object sender, EventArgs e) { }
-        private void 日から独ToolStripMenuItem_Click(object sender, EventArgs e) { }
-        private void 日から英ToolStripMenuItem_Click(object sender, EventArgs e) { }
-        private void 日から葡ToolStripMenuItem_Click(object sender, EventArgs e) { }
-        private void 日から西ToolStripMenuItem_Click(object sender, EventArgs e) { }
-        private void 日から韓ToolStripMenuItem_Click(object sender, EventArgs e) { }
-        private void 有効ToolStripMenuItem_Click(object sender, EventArgs e) { }
-        private void 検索ToolStripMenuItem_Click(object sender, EventArgs e) { }
-        private void 無効ToolStripMenuItem_Click(object sender, EventArgs e) { }
-        private void 独から日ToolStripMenuItem_Click(object sender, EventArgs e) { }
-        private void 英から日ToolStripMenuItem_Click(object sender, EventArgs e) { }
-        private void 葡から日ToolStripMenuItem_Click(object sender, EventArgs e) { }
-        private void 西から日ToolStripMenuItem_Click(object sender, EventArgs e) { }
-        private void 言語ツールToolStripMenuItem_Click(object sender, EventArgs e) { }
-        private void 辞書参照toolStripComboBox_TextChanged(object sender, EventArgs e) { }
-        private void 韓から日ToolStripMenuItem_Click(object sender, EventArgs e) { }
+        private void MyLookupSite(string site, string word)
+        {
+            if (word.Length == 0) { return; }
+            if (site == "検索") { site = myjishoref[mydictionarymode]; }
+            // lyrics, idiom, phrase: キーワード 1, 2, 3 で語を囲む。
+            int k = Array.FindIndex(mykeywordsite, site.EndsWith) + 1;
+            if (k > 0) { site = site.Substring(0, site.Length - mykeywordsite[k - 1].Length); }
+            string q = new[] { "", mykeywordprecede1, mykeywordprecede2, mykeywordprecede3 }[k] + word + new[] { "", mykeywordfollow1, mykeywordfollow2, mykeywordfollow3 }[k];
+            switch (site) {
+                case "specialenglish": MyLookup(1, "https://learningenglish.voanews.com/s?k=", q, "", word); break;
+                case "yourdic": MyLookup(2, myyourdicsearch, q, "", word); break;
+                case "dictionary": MyLookup(3, mydictionarysearch, q, "", word); break;
+                case "マルチ翻訳": MyLookup(4, "https://www.bing.com/translator?from=" + (mymultilang % 2 == 0 ? mymultilangcode[mymultilang / 2] + "&to=ja" : "ja&to=" + mymultilangcode[mymultilang / 2]) + "&text=", q, "", word); break;
+                case "encarta": MyLookup(5, myencartasearch, q, "", word); break;
+                case "yahoo辞書": MyLookup(6, myyahoo辞書search, q, "", word); break;
+                case "infoseek検索": MyLookup(7, "https://websearch.rakuten.co.jp/Web?qt=", q, "", word); break;
+                case "msn検索": MyLookup(8, "https://www.bing.com/search?q=", q, "", word); break;
+                case "yahoo検索": MyLookup(9, "https://search.yahoo.co.jp/search?p=", q, "", word); break;
+                case "ウィキペディア": MyLookup(10, "https://ja.wikipedia.org/w/index.php?search=", q, "", word); break;
+                case "wikipedia": MyLookup(11, "https://en.wikipedia.org/w/index.php?search=", q, "", word); break;
+                case "マップ": MyLookup(12, "https://www.google.com/maps/search/?api=1&query=", q, "", word); break;
+                case "言語ツール": MyLookup(12, "https://translate.google.com/?sl=" + mygooglefrom + "&tl=" + mygoogleto + "&text=", q, "&op=translate", word); break;
+                case "virtualearth": MyLookup(13, "https://www.bing.com/maps?q=", q, "", word); break;
+                // 通常: 語そのものがアドレス。
+                case "option1": MyLookup(14, word, "", "", word); break;
+                case "option2": MyLookup(15, word, "", "", word); break;
+                case "option3": MyLookup(16, word, "", "", word); break;
+                case "option1site1": MyLookup(14, myoption1precede1, q, myoption1follow1, word); break;
+                case "option1site2": MyLookup(14, myoption1precede2, q, myoption1follow2, word); break;
+                case "option1site3": MyLookup(14, myoption1precede3, q, myoption1follow3, word); break;
+                case "option2site1": MyLookup(15, myoption2precede1, q, myoption2follow1, word); break;
+                case "option2site2": MyLookup(15, myoption2precede2, q, myoption2follow2, word); break;
+                case "option2site3": MyLookup(15, myoption2precede3, q, myoption2follow3, word); break;
+                case "option3site1": MyLookup(16, myoption3precede1, q, myoption3follow1, word); break;
+                case "option3site2": MyLookup(16, myoption3precede2, q, myoption3follow2, word); break;
+                case "option3site3": MyLookup(16, myoption3precede3, q, myoption3follow3, word); break; }
+        }
+
+        /// <summary>precede + URL エンコードした text + follow のアドレスにペイン pane (1-16) を送り、その語を覚える。</summary>
+        private void MyLookup(int pane, string precede, string text, string follow, string word)
+        {
+            string address = precede + Uri.EscapeDataString(text) + follow;
+            tabControl1.SelectedTab = new[] { tabPage1, tabPage2, tabPage3, tabPage4, tabPage5, tabPage6, tabPage7, tabPage8,
+                tabPage9, tabPage10, tabPage11, tabPage12, tabPage13, tabPage14, tabPage15, tabPage16 }[pane - 1];
+            myserchkey[pane - 1] = word;
+            toolStripStatusLabel1.Text = address;
+            new[] { webBrowser1, webBrowser2, webBrowser3, webBrowser4, webBrowser5, webBrowser6, webBrowser7, webBrowser8,
+                webBrowser9, webBrowser10, webBrowser11, webBrowser12, webBrowser13, webBrowser14, webBrowser15, webBrowser16 }[pane - 1].Navigate(address);
+        }
+
+        /// <summary>語の要る項目は、語がない間は使えない。</summary>
+        private void contextMenuStrip1_Opening(object sender, CancelEventArgs e)
+        {
+            bool b = MyWord().Length > 0;
+            foreach (ToolStripItem item in new ToolStripItem[] { 辞書ファイルToolStripMenuItem, yourdicToolStripMenuItem, dictionaryToolStripMenuItem, マルチ翻訳ToolStripMenuItem,
+                encartaToolStripMenuItem, yahoo辞書ToolStripMenuItem, speakToolStripMenuItem, ウィキペディアToolStripMenuItem, wikipediaToolStripMenuItem,
+                option1ToolStripMenuItem, option2ToolStripMenuItem, option3ToolStripMenuItem, infoseek検索ToolStripMenuItem, msn検索ToolStripMenuItem,
+                yahoo検索ToolStripMenuItem, specialenglishToolStripMenuItem, googleToolStripMenuItem, virtualearthToolStripMenuItem, 検索ToolStripMenuItem }) { item.Enabled = b; }
+        }
+
+        /// <summary>検索で引く辞書 (myjishoref の並び)。起動時にも呼ばれるので、マルチ翻訳設定のチェックもここで結ぶ。</summary>
+        private void 辞書参照toolStripComboBox_TextChanged(object sender, EventArgs e)
+        {
+            if (辞書参照toolStripComboBox.SelectedIndex >= 0) { mydictionarymode = 辞書参照toolStripComboBox.SelectedIndex; }
+            マルチ翻訳設定ToolStripMenuItem.DropDownOpening -= マルチ翻訳設定ToolStripMenuItem_DropDownOpening;
+            マルチ翻訳設定ToolStripMenuItem.DropDownOpening += マルチ翻訳設定ToolStripMenuItem_DropDownOpening;
+        }
+
+        private void dictionaryidiomToolStripMenuItem_Click(object sender, EventArgs e) { MyLookupSite("dictionaryidiom", MyWord()); }
+        private void dictionaryiesyToolStripMenuItem_Click(object sender, EventArgs e) { MyLookupSite("dictionary", MyEditWord(MyWord(), 7)); }
+        private void dictionaryingeToolStripMenuItem_Click(object sender, EventArgs e) { MyLookupSite("dictionary", MyEditWord(MyWord(), 6)); }
+        private void dictionarylyricsToolStripMenuItem_Click(object sender, EventArgs e) { MyLookupSite("dictionarylyrics", MyWord()); }
+        private void dictionaryphraseToolStripMenuItem_Click(object sender, EventArgs e) { MyLookupSite("dictionaryphrase", MyWord()); }
+        private void dictionaryvesfToolStripMenuItem_Click(object sender, EventArgs e) { MyLookupSite("dictionary", MyEditWord(MyWord(), 8)); }
+        private void dictionaryvesfeToolStripMenuItem_Click(object sender, EventArgs e) { MyLookupSite("dictionary", MyEditWord(MyWord(), 9)); }
+        private void dictionary一文字カットToolStripMenuItem_Click(object sender, EventArgs e) { MyLookupSite("dictionary", MyEditWord(MyWord(), 2)); }
+        private void dictionary三文字カットToolStripMenuItem_Click(object sender, EventArgs e) { MyLookupSite("dictionary", MyEditWord(MyWord(), 4)); }
+        private void dictionary二文字カットToolStripMenuItem_Click(object sender, EventArgs e) { MyLookupSite("dictionary", MyEditWord(MyWord(), 3)); }
+        private void dictionary四文字カットToolStripMenuItem_Click(object sender, EventArgs e) { MyLookupSite("dictionary", MyEditWord(MyWord(), 5)); }
+        private void dictionary自動編集ToolStripMenuItem_Click(object sender, EventArgs e) { MyLookupSite("dictionary", MyEditWord(MyWord(), 1)); }
+        private void dictionary通常ToolStripMenuItem_Click(object sender, EventArgs e) { MyLookupSite("dictionary", MyEditWord(MyWord(), 0)); }
+        private void encartaiesyToolStripMenuItem_Click(object sender, EventArgs e) { MyLookupSite("encarta", MyEditWord(MyWord(), 7)); }
+        private void encartaingeToolStripMenuItem_Click(object sender, EventArgs e) { MyLookupSite("encarta", MyEditWord(MyWord(), 6)); }
+        private void encartavesfToolStripMenuItem_Click(object sender, EventArgs e) { MyLookupSite("encarta", MyEditWord(MyWord(), 8)); }
+        private void encartavesfeToolStripMenuItem_Click(object sender, EventArgs e) { MyLookupSite("encarta", MyEditWord(MyWord(), 9)); }
+        private void encarta一文字カットToolStripMenuItem_Click(object sender, EventArgs e) { MyLookupSite("encarta", MyEditWord(MyWord(), 2)); }
+        private void encarta三文字カットToolStripMenuItem_Click(object sender, EventArgs e) { MyLookupSite("encarta", MyEditWord(MyWord(), 4)); }
+        private void encarta二文字カットToolStripMenuItem_Click(object sender, EventArgs e) { MyLookupSite("encarta", MyEditWord(MyWord(), 3)); }
+        private void encarta四文字カットToolStripMenuItem_Click(object sender, EventArgs e) { MyLookupSite("encarta", MyEditWord(MyWord(), 5)); }
+        private void encarta自動編集ToolStripMenuItem_Click(object sender, EventArgs e) { MyLookupSite("encarta", MyEditWord(MyWord(), 1)); }
+        private void encarta通常ToolStripMenuItem_Click(object sender, EventArgs e) { MyLookupSite("encarta", MyEditWord(MyWord(), 0)); }
+        private void infoseek検索idiomToolStripMenuItem_Click(object sender, EventArgs e) { MyLookupSite("infoseek検索idiom", MyWord()); }
+        private void infoseek検索lyricsToolStripMenuItem_Click(object sender, EventArgs e) { MyLookupSite("infoseek検索lyrics", MyWord()); }
+        private void infoseek検索phraseToolStripMenuItem_Click(object sender, EventArgs e) { MyLookupSite("infoseek検索phrase", MyWord()); }
+        private void infoseek検索通常ToolStripMenuItem_Click(object sender, EventArgs e) { MyLookupSite("infoseek検索", MyWord()); }
+        private void msn検索idiomToolStripMenuItem_Click(object sender, EventArgs e) { MyLookupSite("msn検索idiom", MyWord()); }
+        private void msn検索lyricsToolStripMenuItem_Click(object sender, EventArgs e) { MyLookupSite("msn検索lyrics", MyWord()); }
+        private void msn検索phraseToolStripMenuItem_Click(object sender, EventArgs e) { MyLookupSite("msn検索phrase", MyWord()); }
+        private void msn検索通常ToolStripMenuItem_Click(object sender, EventArgs e) { MyLookupSite("msn検索", MyWord()); }
+        private void option1site1ToolStripMenuItem_Click(object sender, EventArgs e) { MyLookupSite("option1site1", MyWord()); }
+        private void option1site2ToolStripMenuItem_Click(object sender, EventArgs e) { MyLookupSite("option1site2", MyWord()); }
+        private void option1site3ToolStripMenuItem_Click(object sender, EventArgs e) { MyLookupSite("option1site3", MyWord()); }
+        private void option1通常ToolStripMenuItem_Click(object sender, EventArgs e) { MyLookupSite("option1", MyWord()); }
+        private void option2site1ToolStripMenuItem_Click(object sender, EventArgs e) { MyLookupSite("option2site1", MyWord()); }
+        private void option2site2ToolStripMenuItem_Click(object sender, EventArgs e) { MyLookupSite("option2site2", MyWord()); }
+        private void option2site3ToolStripMenuItem_Click(object sender, EventArgs e) { MyLookupSite("option2site3", MyWord()); }
+        private void option2通常ToolStripMenuItem_Click(object sender, EventArgs e) { MyLookupSite("option2", MyWord()); }
+        private void option3site1ToolStripMenuItem_Click(object sender, EventArgs e) { MyLookupSite("option3site1", MyWord()); }
+        private void option3site2ToolStripMenuItem_Click(object sender, EventArgs e) { MyLookupSite("option3site2", MyWord()); }
+        private void option3site3ToolStripMenuItem_Click(object sender, EventArgs e) { MyLookupSite("option3site3", MyWord()); }
+        private void option3通常ToolStripMenuItem_Click(object sender, EventArgs e) { MyLookupSite("option3", MyWord()); }
+        private void specialenglishToolStripMenuItem_Click(object sender, EventArgs e) { MyLookupSite("specialenglish", MyWord()); }
+        private void virtualearthToolStripMenuItem_Click(object sender, EventArgs e) { MyLookupSite("virtualearth", MyWord()); }
+        private void wikipediaToolStripMenuItem_Click(object sender, EventArgs e) { MyLookupSite("wikipedia", MyWord()); }
+        private void yahoo検索idiomToolStripMenuItem_Click(object sender, EventArgs e) { MyLookupSite("yahoo検索idiom", MyWord()); }
+        private void yahoo検索lyricsToolStripMenuItem_Click(object sender, EventArgs e) { MyLookupSite("yahoo検索lyrics", MyWord()); }
+        private void yahoo検索phraseToolStripMenuItem_Click(object sender, EventArgs e) { MyLookupSite("yahoo検索phrase", MyWord()); }
+        private void yahoo検索通常ToolStripMenuItem_Click(object sender, EventArgs e) { MyLookupSite("yahoo検索", MyWord()); }
+        private void yahoo辞書iesyToolStripMenuItem_Click(object sender, EventArgs e) { MyLookupSite("yahoo辞書", MyEditWord(MyWord(), 7)); }
+        private void yahoo辞書ingeToolStripMenuItem_Click(object sender, EventArgs e) { MyLookupSite("yahoo辞書", MyEditWord(MyWord(), 6)); }
+        private void yahoo辞書vesfToolStripMenuItem_Click(object sender, EventArgs e) { MyLookupSite("yahoo辞書", MyEditWord(MyWord(), 8)); }
+        private void yahoo辞書vesfeToolStripMenuItem_Click(object sender, EventArgs e) { MyLookupSite("yahoo辞書", MyEditWord(MyWord(), 9)); }
+        private void yahoo辞書一文字カットToolStripMenuItem_Click(object sender, EventArgs e) { MyLookupSite("yahoo辞書", MyEditWord(MyWord(), 2)); }
+        private void yahoo辞書三文字カットToolStripMenuItem_Click(object sender, EventArgs e) { MyLookupSite("yahoo辞書", MyEditWord(MyWord(), 4)); }
+        private void yahoo辞書二文字カットToolStripMenuItem_Click(object sender, EventArgs e) { MyLookupSite("yahoo辞書", MyEditWord(MyWord(), 3)); }
+        private void yahoo辞書四文字カットToolStripMenuItem_Click(object sender, EventArgs e) { MyLookupSite("yahoo辞書", MyEditWord(MyWord(), 5)); }
+        private void yahoo辞書自動編集ToolStripMenuItem_Click(object sender, EventArgs e) { MyLookupSite("yahoo辞書", MyEditWord(MyWord(), 1)); }
+        private void yahoo辞書通常ToolStripMenuItem_Click(object sender, EventArgs e) { MyLookupSite("yahoo辞書", MyEditWord(MyWord(), 0)); }
+        private void yourdiciesyToolStripMenuItem_Click(object sender, EventArgs e) { MyLookupSite("yourdic", MyEditWord(MyWord(), 7)); }
+        private void yourdicingeToolStripMenuItem_Click(object sender, EventArgs e) { MyLookupSite("yourdic", MyEditWord(MyWord(), 6)); }
+        private void yourdicvesfToolStripMenuItem_Click(object sender, EventArgs e) { MyLookupSite("yourdic", MyEditWord(MyWord(), 8)); }
+        private void yourdicvesfeToolStripMenuItem_Click(object sender, EventArgs e) { MyLookupSite("yourdic", MyEditWord(MyWord(), 9)); }
+        private void yourdic一文字カットToolStripMenuItem_Click(object sender, EventArgs e) { MyLookupSite("yourdic", MyEditWord(MyWord(), 2)); }
+        private void yourdic三文字カットToolStripMenuItem_Click(object sender, EventArgs e) { MyLookupSite("yourdic", MyEditWord(MyWord(), 4)); }
+        private void yourdic二文字カットToolStripMenuItem_Click(object sender, EventArgs e) { MyLookupSite("yourdic", MyEditWord(MyWord(), 3)); }
+        private void yourdic四文字カットToolStripMenuItem_Click(object sender, EventArgs e) { MyLookupSite("yourdic", MyEditWord(MyWord(), 5)); }
+        private void yourdic自動編集ToolStripMenuItem_Click(object sender, EventArgs e) { MyLookupSite("yourdic", MyEditWord(MyWord(), 1)); }
+        private void yourdic通常ToolStripMenuItem_Click(object sender, EventArgs e) { MyLookupSite("yourdic", MyEditWord(MyWord(), 0)); }
+        private void ウィキペディアToolStripMenuItem_Click(object sender, EventArgs e) { MyLookupSite("ウィキペディア", MyWord()); }
+        private void マップToolStripMenuItem_Click(object sender, EventArgs e) { MyLookupSite("マップ", MyWord()); }
+        private void マルチ翻訳ToolStripMenuItem_Click(object sender, EventArgs e) { MyLookupSite("マルチ翻訳", MyWord()); }
+        private void 検索ToolStripMenuItem_Click(object sender, EventArgs e) { MyLookupSite("検索", MyWord()); }
+        private void 言語ツールToolStripMenuItem_Click(object sender, EventArgs e) { MyLookupSite("言語ツール", MyWord()); }
+        #endregion
+
+        #region マルチ翻訳設定
+        /// <summary>開くとき、今の関西弁と言語にチェックを付ける (設定ファイルから読んだ値も)。</summary>
+        private void マルチ翻訳設定ToolStripMenuItem_DropDownOpening(object sender, EventArgs e) { MyMultiSet(mymultikansai, mymultilang); }
+
+        /// <summary>関西弁 (0 無効, 1 有効) と言語 (言語メニューの並び) を決め、チェックを付ける。</summary>
+        private void MyMultiSet(int kansai, int lang)
+        {
+            mymultikansai = kansai; mymultilang = lang;
+            無効ToolStripMenuItem.Checked = kansai == 0; 有効ToolStripMenuItem.Checked = kansai == 1;
+            for (int i = 0; i < 言語ToolStripMenuItem.DropDownItems.Count; i++) { ((ToolStripMenuItem)言語ToolStripMenuItem.DropDownItems[i]).Checked = i == lang; }
+        }
+
+        private void 中から日ToolStripMenuItem_Click(object sender, EventArgs e) { MyMultiSet(mymultikansai, 4); }
+        private void 仏から日ToolStripMenuItem_Click(object sender, EventArgs e) { MyMultiSet(mymultikansai, 6); }
+        private void 伊から日ToolStripMenuItem_Click(object sender, EventArgs e) { MyMultiSet(mymultikansai, 10); }
+        private void 日から中ToolStripMenuItem_Click(object sender, EventArgs e) { MyMultiSet(mymultikansai, 5); }
+        private void 日から仏ToolStripMenuItem_Click(object sender, EventArgs e) { MyMultiSet(mymultikansai, 7); }
+        private void 日から伊ToolStripMenuItem_Click(object sender, EventArgs e) { MyMultiSet(mymultikansai, 11); }
+        private void 日から独ToolStripMenuItem_Click(object sender, EventArgs e) { MyMultiSet(mymultikansai, 9); }
+        private void 日から英ToolStripMenuItem_Click(object sender, EventArgs e) { MyMultiSet(mymultikansai, 1); }
+        private void 日から葡ToolStripMenuItem_Click(object sender, EventArgs e) { MyMultiSet(mymultikansai, 15); }
+        private void 日から西ToolStripMenuItem_Click(object sender, EventArgs e) { MyMultiSet(mymultikansai, 13); }
+        private void 日から韓ToolStripMenuItem_Click(object sender, EventArgs e) { MyMultiSet(mymultikansai, 3); }
+        private void 有効ToolStripMenuItem_Click(object sender, EventArgs e) { MyMultiSet(1, mymultilang); }
+        private void 無効ToolStripMenuItem_Click(object sender, EventArgs e) { MyMultiSet(0, mymultilang); }
+        private void 独から日ToolStripMenuItem_Click(object sender, EventArgs e) { MyMultiSet(mymultikansai, 8); }
+        private void 英から日ToolStripMenuItem_Click(object sender, EventArgs e) { MyMultiSet(mymultikansai, 0); }
+        private void 葡から日ToolStripMenuItem_Click(object sender, EventArgs e) { MyMultiSet(mymultikansai, 14); }
+        private void 西から日ToolStripMenuItem_Click(object sender, EventArgs e) { MyMultiSet(mymultikansai, 12); }
+        private void 韓から日ToolStripMenuItem_Click(object sender, EventArgs e) { MyMultiSet(mymultikansai, 2); }
         #endregion
     }
 }
