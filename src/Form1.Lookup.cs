@@ -110,8 +110,6 @@ namespace BTW_ETJ
         private void 辞書参照toolStripComboBox_TextChanged(object sender, EventArgs e)
         {
             if (辞書参照toolStripComboBox.SelectedIndex >= 0) { mydictionarymode = 辞書参照toolStripComboBox.SelectedIndex; }
-            マルチ翻訳設定ToolStripMenuItem.DropDownOpening -= マルチ翻訳設定ToolStripMenuItem_DropDownOpening;
-            マルチ翻訳設定ToolStripMenuItem.DropDownOpening += マルチ翻訳設定ToolStripMenuItem_DropDownOpening;
         }
 
         private void dictionaryidiomToolStripMenuItem_Click(object sender, EventArgs e) { MyLookupSite("dictionaryidiom", MyWord()); }

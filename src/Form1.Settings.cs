@@ -49,6 +49,7 @@ namespace BTW_ETJ
             // Mono の TextBox は自前の ContextMenu を持ち、contextMenuStrip1 より先に出してしまう。
             textBox1.ContextMenu = null;
             OtherInitialize();
+            マルチ翻訳設定ToolStripMenuItem.DropDownOpening += new EventHandler(this.マルチ翻訳設定ToolStripMenuItem_DropDownOpening);
             MyEditInitialize();
             MyFavoritesInitialize();
             MyAgentInitialize();
