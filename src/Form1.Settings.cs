@@ -46,8 +46,6 @@ namespace BTW_ETJ
         public Form1()
         {
             InitializeComponent();
-            // Mono の TextBox は自前の ContextMenu を持ち、contextMenuStrip1 より先に出してしまう。
-            textBox1.ContextMenu = null;
             OtherInitialize();
             マルチ翻訳設定ToolStripMenuItem.DropDownOpening += new EventHandler(this.マルチ翻訳設定ToolStripMenuItem_DropDownOpening);
             MyEditInitialize();
@@ -68,6 +66,7 @@ namespace BTW_ETJ
             サウンドtoolStripComboBox.Items.Clear(); リンクtoolStripComboBox.Items.Clear();
             mymenu_sort = 0; mycontext1_sort = 0; mycontext2_sort = 0;
             OtherInitialize();
+            textBox1.MaxLength = myhowmany;
         }
 
         private void 名前を付けて保存ToolStripMenuItem_Click(object sender, EventArgs e)
