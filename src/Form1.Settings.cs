@@ -47,6 +47,9 @@ namespace BTW_ETJ
         {
             InitializeComponent();
             OtherInitialize();
+            // Mono はツールバーの ToolStripTextBox を中の文字の幅に詰めるので、デザイナーの幅を最小にする。
+            toolStripTextBox1.TextBox.MinimumSize = toolStripTextBox2.TextBox.MinimumSize = toolStripTextBox3.TextBox.MinimumSize = new System.Drawing.Size(63, 0);
+            toolStripTextBox37.TextBox.MinimumSize = new System.Drawing.Size(212, 0);
             マルチ翻訳設定ToolStripMenuItem.DropDownOpening += new EventHandler(this.マルチ翻訳設定ToolStripMenuItem_DropDownOpening);
             MyEditInitialize();
             MyFavoritesInitialize();

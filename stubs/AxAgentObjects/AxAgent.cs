@@ -29,6 +29,9 @@ namespace AxAgentObjects
         /// <summary>No COM object to host, so no window is made.</summary>
         protected override void CreateHandle() { }
 
+        /// <summary>No control to hand a mnemonic to (Mono's AxHost would throw on every key press).</summary>
+        protected override bool ProcessMnemonic(char charCode) { return false; }
+
         /// <summary>Stand-in only: the user picks a command the program added to the character's
         /// own command menu. Raises Command as the server would; an unknown command does nothing.</summary>
         public void ChooseCommand(string characterID, string name)
