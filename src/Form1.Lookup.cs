@@ -88,12 +88,10 @@ namespace BTW_ETJ
         private void MyLookup(int pane, string precede, string text, string follow, string word)
         {
             string address = precede + Uri.EscapeDataString(text) + follow;
-            tabControl1.SelectedTab = new[] { tabPage1, tabPage2, tabPage3, tabPage4, tabPage5, tabPage6, tabPage7, tabPage8,
-                tabPage9, tabPage10, tabPage11, tabPage12, tabPage13, tabPage14, tabPage15, tabPage16 }[pane - 1];
+            tabControl1.SelectedIndex = pane - 1;
             myserchkey[pane - 1] = word;
             toolStripStatusLabel1.Text = address;
-            new[] { webBrowser1, webBrowser2, webBrowser3, webBrowser4, webBrowser5, webBrowser6, webBrowser7, webBrowser8,
-                webBrowser9, webBrowser10, webBrowser11, webBrowser12, webBrowser13, webBrowser14, webBrowser15, webBrowser16 }[pane - 1].Navigate(address);
+            MyBrowser(pane).Navigate(address);
         }
 
         /// <summary>語の要る項目は、語がない間は使えない。</summary>
@@ -106,7 +104,7 @@ namespace BTW_ETJ
                 yahoo検索ToolStripMenuItem, specialenglishToolStripMenuItem, googleToolStripMenuItem, virtualearthToolStripMenuItem, 検索ToolStripMenuItem }) { item.Enabled = b; }
         }
 
-        /// <summary>検索で引く辞書 (myjishoref の並び)。起動時にも呼ばれるので、マルチ翻訳設定のチェックもここで結ぶ。</summary>
+        /// <summary>検索で引く辞書 (myjishoref の並び)。</summary>
         private void 辞書参照toolStripComboBox_TextChanged(object sender, EventArgs e)
         {
             if (辞書参照toolStripComboBox.SelectedIndex >= 0) { mydictionarymode = 辞書参照toolStripComboBox.SelectedIndex; }
