@@ -62,7 +62,7 @@ namespace BTW_ETJ
 
         private void お気に入りtoolStripButton_Click(object sender, EventArgs e)
         {
-            WebBrowser wb = (WebBrowser)tabControl1.SelectedTab.Controls[0];
+            WebBrowser wb = MyBrowser(tabControl1.SelectedIndex + 1);
             if (wb.Url == null) { return; }
             string name = wb.DocumentTitle != "" ? wb.DocumentTitle : wb.Url.AbsoluteUri;
             foreach (char c in Path.GetInvalidFileNameChars()) { name = name.Replace(c, '_'); }
@@ -77,7 +77,7 @@ namespace BTW_ETJ
             TreeNode node = treeView1.GetNodeAt(_intX, _intY);
             if (node == null || !(node.Tag is string)) { return; }
             toolStripStatusLabel1.Text = (string)node.Tag;
-            ((WebBrowser)tabControl1.SelectedTab.Controls[0]).Navigate((string)node.Tag);
+            MyBrowser(tabControl1.SelectedIndex + 1).Navigate((string)node.Tag);
         }
 
         private void treeView1_MouseMove(object sender, MouseEventArgs e)

@@ -17,7 +17,7 @@ namespace BTW_ETJ
         /// <summary>表示中のページで選択されている文字列。ページがなければ ""。</summary>
         private string MyPageWord()
         {
-            HtmlDocument doc = ((WebBrowser)tabControl1.SelectedTab.Controls[0]).Document;
+            HtmlDocument doc = MyBrowser(tabControl1.SelectedIndex + 1).Document;
             if (doc == null) { return ""; }
             return Convert.ToString(doc.InvokeScript("eval", new object[] { "window.getSelection ? String(window.getSelection()) : document.selection.createRange().text" })).Trim();
         }
@@ -34,7 +34,7 @@ namespace BTW_ETJ
                 case "add貼り付け": textBox1.AppendText(filler + word); break; }
         }
 
-        /// <summary>語の要る項目は、ページに選択がない間は使えない。speak と辞書ファイルはそれぞれの仕事で決める。</summary>
+        /// <summary>どの項目も語が要るので、ページに選択がない間は使えない。</summary>
         private void contextMenuStrip2_Opening(object sender, CancelEventArgs e)
         {
             bool has = MyPageWord() != "";
