@@ -8,10 +8,16 @@ namespace BTW_ETJ
     public partial class Form1
     {
         #region エージェント
-        /// <summary>話している要求。終わるまで (timer2 が見る) 次を話さない。</summary>
+        /// <summary>
+        /// The speech request in progress. Nothing else is spoken until it ends, which timer2
+        /// watches.
+        /// </summary>
         private IAgentCtlRequest myspeakrequest;
 
-        /// <summary>起動時の準備。声 (TruVoice American English の名前と TTSModeID)、話す語の前に付けるタグ、アニメーション。</summary>
+        /// <summary>
+        /// Prepares the agent lists at startup: the voices (TruVoice American English names with their
+        /// TTSModeID), the tags put before the spoken word, and the animations.
+        /// </summary>
         private void MyAgentInitialize()
         {
             voicetoolStripComboBox.Items.AddRange(new object[] {
@@ -25,14 +31,17 @@ namespace BTW_ETJ
             voicetoolStripComboBox.SelectedIndex = mystartvoice; parametertoolStripComboBox.SelectedIndex = mystartparameter;
         }
 
-        /// <summary>キャラクターを解放する (終了時)。</summary>
+        /// <summary>Releases the character, on exit.</summary>
         private void MyCloseAgent()
         {
             if (mymerlin == null) { return; }
             axAgent1.Characters.Unload("Merlin"); mymerlin = null;
         }
 
-        /// <summary>初回は読み込んで声とコマンドを付けて表示、以後は表示と非表示を切り替える。</summary>
+        /// <summary>
+        /// The first time, loads the character, gives it its voice and commands and shows it. After
+        /// that, it switches between shown and hidden.
+        /// </summary>
         private void マーリンtoolStripButton_Click(object sender, EventArgs e)
         {
             if (mymerlin == null) {
@@ -44,10 +53,13 @@ namespace BTW_ETJ
             if (mymerlin.Visible) { mymerlin.Hide(null); } else { mymerlin.Show(null); }
         }
 
-        /// <summary>選んだ声の TTSModeID (項目の {} の部分)。</summary>
+        /// <summary>The TTSModeID of the chosen voice, the part of the item in braces.</summary>
         private string MyVoice() { string v = voicetoolStripComboBox.Items[mystartvoice].ToString(); return v.Substring(v.IndexOf('{')); }
 
-        /// <summary>語を選んだパラメーターを付けて話させる。キャラクターがない、語が空、前の発話が終わっていないときは何もしない。</summary>
+        /// <summary>
+        /// Has the character speak the word with the chosen parameter. Nothing happens when there is no
+        /// character, the word is empty or the earlier speech has not ended.
+        /// </summary>
         private void MySpeak(string word)
         {
             if (mymerlin == null || word == "" || myspeakflag == 1) { return; }
@@ -56,7 +68,10 @@ namespace BTW_ETJ
             timer2.Start();
         }
 
-        /// <summary>発話の要求が待ち (2) でも実行中 (4) でもなくなれば、次を話せるようにする。</summary>
+        /// <summary>
+        /// Once the speech request is neither pending (2) nor in progress (4), allows the next
+        /// speech.
+        /// </summary>
         private void timer2_Tick(object sender, EventArgs e)
         {
             if (myspeakrequest.Status == 2 || myspeakrequest.Status == 4) { return; }
@@ -79,7 +94,9 @@ namespace BTW_ETJ
             if (mymerlin != null) { mymerlin.Play(animationtoolStripComboBox.SelectedItem.ToString()); }
         }
 
-        /// <summary>キャラクター自身のコマンドメニュー: speak は語を話させ、hide は隠す。</summary>
+        /// <summary>
+        /// The character's own command menu: speak speaks the word, and hide hides the character.
+        /// </summary>
         private void axAgent1_Command(object sender, AxAgentObjects._AgentEvents_CommandEvent e)
         {
             switch (((IAgentCtlUserInput)e.userInput).Name) {

@@ -8,35 +8,43 @@ namespace BTW_ETJ
     public partial class Form1
     {
         #region テキスト編集
-        /// <summary>textBox1_Leave で覚えた選択 (開始, 長さ)。フォーカスが離れた後のメニューはこれに働く。</summary>
+        /// <summary>
+        /// The selection (start, length) kept by textBox1_Leave. Menu items used after the focus has
+        /// left the box act on it.
+        /// </summary>
         private int myselstart, mysellength;
-        /// <summary>自動削除で最後に消えた文字列 (復活で前に戻す)。</summary>
+        /// <summary>The text that auto delete removed last. 復活 puts it back in front.</summary>
         private string mydeleted = "";
-        /// <summary>復活の間は自動削除しない。</summary>
+        /// <summary>Auto delete does not run while 復活 is restoring text.</summary>
         private bool myrestore;
 
-        /// <summary>起動時の準備。</summary>
         private void MyEditInitialize()
         {
             textBox1.MaxLength = myhowmany;
-            // Mono の TextBox は自前のメニューを ContextMenu に持ち、ContextMenuStrip より先に出す (.NET では元から null)。
+            // Mono's TextBox keeps its own menu in ContextMenu and shows it before the ContextMenuStrip.
+            // On .NET that property is null from the start.
             textBox1.ContextMenu = null;
             textBox1.TextChanged += new EventHandler(this.textBox1_TextChanged);
         }
 
-        /// <summary>フォーカスが textBox1 にないときは覚えた選択に戻す。</summary>
+        /// <summary>When textBox1 does not have the focus, brings back the kept selection.</summary>
         private void MyKeptSelection() { if (!textBox1.Focused) { textBox1.Select(myselstart, mysellength); } }
         private void MyKeepSelection() { myselstart = textBox1.SelectionStart; mysellength = textBox1.SelectionLength; }
         private void textBox1_Leave(object sender, EventArgs e) { MyKeepSelection(); }
 
-        /// <summary>選択部分を s にする。文字数制限 (myhowmany) を超える分は入れない。</summary>
+        /// <summary>
+        /// Replaces the selection with s. Whatever would pass the cap (myhowmany) is left out.
+        /// </summary>
         private void MyPut(string s)
         {
             textBox1.SelectedText = s.Substring(0, Math.Max(0, Math.Min(s.Length, myhowmany - textBox1.TextLength + textBox1.SelectionLength)));
             MyKeepSelection();
         }
 
-        /// <summary>選択部分 (なければ全文) を変換し、変換した部分を選択する。</summary>
+        /// <summary>
+        /// Converts the selection, or the whole text when nothing is selected, and selects the
+        /// converted part.
+        /// </summary>
         private void MyConvert(Func<string, string> convert)
         {
             MyKeptSelection();
@@ -47,7 +55,10 @@ namespace BTW_ETJ
             MyKeepSelection();
         }
 
-        /// <summary>自動削除: 行数 (mylineautodelete)、文字数 (mycharacterautodelete) を超えた古い (前の) 部分を消す。</summary>
+        /// <summary>
+        /// Auto delete: once the text passes the line limit (mylineautodelete) or the character limit
+        /// (mycharacterautodelete), removes the oldest part, at the front.
+        /// </summary>
         private void textBox1_TextChanged(object sender, EventArgs e)
         {
             if (myrestore) { return; }
@@ -74,7 +85,9 @@ namespace BTW_ETJ
 
         private void timer3_Tick(object sender, EventArgs e) { }
 
-        /// <summary>入力補助: Enter でその文字列を textBox1 の選択位置 (キャレット) に入れる。</summary>
+        /// <summary>
+        /// Input helper: Enter inserts its text into textBox1 at the selection (the caret).
+        /// </summary>
         private void toolStripTextBox37_KeyPress(object sender, KeyPressEventArgs e)
         {
             if (e.KeyChar != (char)Keys.Enter) { return; }

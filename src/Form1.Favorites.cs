@@ -8,12 +8,15 @@ namespace BTW_ETJ
     public partial class Form1
     {
         #region お気に入り
-        /// <summary>お気に入りのフォルダー (mycurdir の下)。</summary>
+        /// <summary>The favourites folder, under mycurdir.</summary>
         private string myfavoritesdir;
-        /// <summary>treeView1 のマウスの下の項目のアドレス。</summary>
+        /// <summary>The address of the treeView1 entry under the mouse.</summary>
         private ToolTip myfavoritestip;
 
-        /// <summary>起動時の準備。フォルダーを作り、treeView1 に並べ、_fileSystemWatcher で見張る。</summary>
+        /// <summary>
+        /// Prepares the favourites at startup: makes the folder, lists it in treeView1 and watches it
+        /// with _fileSystemWatcher.
+        /// </summary>
         private void MyFavoritesInitialize()
         {
             myfavoritesdir = Path.Combine(mycurdir, "お気に入り");
@@ -23,7 +26,7 @@ namespace BTW_ETJ
             _fileSystemWatcher = new FileSystemWatcher(myfavoritesdir);
             components.Add(_fileSystemWatcher);
             _fileSystemWatcher.IncludeSubdirectories = true;
-            // イベントは UI のスレッドの外で起きるので、フォームに戻して受ける。
+            // The events come outside the UI thread, so the form receives them through its own thread.
             _fileSystemWatcher.SynchronizingObject = this;
             _fileSystemWatcher.Created += new FileSystemEventHandler(MyFavoritesRefresh);
             _fileSystemWatcher.Changed += new FileSystemEventHandler(MyFavoritesRefresh);
@@ -32,7 +35,7 @@ namespace BTW_ETJ
             _fileSystemWatcher.EnableRaisingEvents = true;
         }
 
-        /// <summary>treeView1 をフォルダーの今の中身で作り直す。</summary>
+        /// <summary>Rebuilds treeView1 from what the folder holds now.</summary>
         private void MyFavoritesRefresh(object sender, FileSystemEventArgs e)
         {
             treeView1.BeginUpdate();
@@ -42,7 +45,10 @@ namespace BTW_ETJ
             treeView1.EndUpdate();
         }
 
-        /// <summary>フォルダーは子を持つ節 (imgList 0)、*.url は一つずつ (imgList 1, Tag はアドレス)。選択中は imgList 2。</summary>
+        /// <summary>
+        /// A folder becomes a node with children (imgList 0), and each *.url a node of its own
+        /// (imgList 1, its Tag the address). The selected node shows imgList 2.
+        /// </summary>
         private static void MyFavoritesFill(TreeNodeCollection nodes, string dir)
         {
             string[] dirs = Directory.GetDirectories(dir); Array.Sort(dirs);
@@ -51,7 +57,10 @@ namespace BTW_ETJ
             foreach (string f in files) { nodes.Add(null, Path.GetFileNameWithoutExtension(f), 1, 2).Tag = MyFavoriteUrl(f); }
         }
 
-        /// <summary>インターネットショートカットの "URL=" の行のアドレス。なければ、または書き込み中で読めなければ null。</summary>
+        /// <summary>
+        /// The address on the "URL=" line of an internet shortcut, or null when there is none or the file
+        /// cannot be read while it is being written.
+        /// </summary>
         private static string MyFavoriteUrl(string file)
         {
             try {
@@ -71,7 +80,10 @@ namespace BTW_ETJ
 
         private void treeView1_MouseDown(object sender, MouseEventArgs e) { _intX = e.X; _intY = e.Y; }
 
-        /// <summary>押した所の項目のアドレスを今のペインで開く。フォルダーは何もしない。</summary>
+        /// <summary>
+        /// Opens the address of the entry that was pressed in the current pane. A folder does
+        /// nothing.
+        /// </summary>
         private void treeView1_Click(object sender, EventArgs e)
         {
             TreeNode node = treeView1.GetNodeAt(_intX, _intY);

@@ -8,14 +8,20 @@ namespace BTW_ETJ
     {
         #region 検索の値
         private string[] mykeywordsite = { "lyrics", "idiom", "phrase" };
-        /// <summary>マルチ翻訳の言語 (英, 韓, 中, 仏, 独, 伊, 西, 葡)。言語メニューは X から日, 日から X の順に並ぶ。</summary>
+        /// <summary>
+        /// The languages of マルチ翻訳 (英, 韓, 中, 仏, 独, 伊, 西, 葡). The language menu lists each
+        /// one as X から日, then 日から X.
+        /// </summary>
         private string[] mymultilangcode = { "en", "ko", "zh-Hans", "fr", "de", "it", "es", "pt" };
         #endregion
 
         #region 検索
-        /// <summary>textBox1 の選択部分、なければ全文。</summary>
+        /// <summary>The selected part of textBox1, or its whole text when nothing is selected.</summary>
         private string MyWord() { return (textBox1.SelectionLength > 0 ? textBox1.SelectedText : textBox1.Text).Trim(); }
-        /// <summary>mode: 0 通常, 1 自動編集, 2-5 一〜四文字カット, 6 inge, 7 iesy, 8 vesf, 9 vesfe。</summary>
+        /// <summary>
+        /// mode: 0 plain, 1 automatic edit, 2-5 cut one to four characters, 6 inge, 7 iesy, 8 vesf,
+        /// 9 vesfe.
+        /// </summary>
         private static string MyEditWord(string word, int mode)
         {
             switch (mode) {
@@ -28,7 +34,7 @@ namespace BTW_ETJ
                 default: return word; }
         }
 
-        /// <summary>自動編集: 語尾から編集を選ぶ。</summary>
+        /// <summary>Automatic edit: chooses the edit from the ending of the word.</summary>
         private static int MyAutoEdit(string word)
         {
             string w = word.ToLowerInvariant();
@@ -45,12 +51,15 @@ namespace BTW_ETJ
             return word.Length > end.Length && word.EndsWith(end, StringComparison.OrdinalIgnoreCase) ? word.Substring(0, word.Length - end.Length) + by : word;
         }
 
-        /// <summary>site: メニュー名 (yourdic, dictionarylyrics, infoseek検索idiom, option2site3, マルチ翻訳, 検索 ...) で word を引く。</summary>
+        /// <summary>
+        /// Looks the word up in site, which is a menu name such as yourdic, dictionarylyrics,
+        /// infoseek検索idiom, option2site3, マルチ翻訳 or 検索.
+        /// </summary>
         private void MyLookupSite(string site, string word)
         {
             if (word.Length == 0) { return; }
             if (site == "検索") { site = myjishoref[mydictionarymode]; }
-            // lyrics, idiom, phrase: キーワード 1, 2, 3 で語を囲む。
+            // lyrics, idiom and phrase wrap the word in keywords 1, 2 and 3.
             int k = Array.FindIndex(mykeywordsite, site.EndsWith) + 1;
             if (k > 0) { site = site.Substring(0, site.Length - mykeywordsite[k - 1].Length); }
             string q = new[] { "", mykeywordprecede1, mykeywordprecede2, mykeywordprecede3 }[k] + word + new[] { "", mykeywordfollow1, mykeywordfollow2, mykeywordfollow3 }[k];
@@ -69,7 +78,7 @@ namespace BTW_ETJ
                 case "マップ": MyLookup(12, "https://www.google.com/maps/search/?api=1&query=", q, "", word); break;
                 case "言語ツール": MyLookup(12, "https://translate.google.com/?sl=" + mygooglefrom + "&tl=" + mygoogleto + "&text=", q, "&op=translate", word); break;
                 case "virtualearth": MyLookup(13, "https://www.bing.com/maps?q=", q, "", word); break;
-                // 通常: 語そのものがアドレス。
+                // 通常: the word itself is the address.
                 case "option1": MyLookup(14, word, "", "", word); break;
                 case "option2": MyLookup(15, word, "", "", word); break;
                 case "option3": MyLookup(16, word, "", "", word); break;
@@ -84,17 +93,20 @@ namespace BTW_ETJ
                 case "option3site3": MyLookup(16, myoption3precede3, q, myoption3follow3, word); break; }
         }
 
-        /// <summary>precede + URL エンコードした text + follow のアドレスにペイン pane (1-16) を送り、その語を覚える。</summary>
+        /// <summary>
+        /// Sends pane (1-16) to precede + the URL-encoded text + follow, and keeps the word as the
+        /// pane's find word.
+        /// </summary>
         private void MyLookup(int pane, string precede, string text, string follow, string word)
         {
             string address = precede + Uri.EscapeDataString(text) + follow;
-            tabControl1.SelectedIndex = pane - 1;
             myserchkey[pane - 1] = word;
+            tabControl1.SelectedIndex = pane - 1;
             toolStripStatusLabel1.Text = address;
             MyBrowser(pane).Navigate(address);
         }
 
-        /// <summary>語の要る項目は、語がない間は使えない。</summary>
+        /// <summary>The items that need a word are disabled while there is none.</summary>
         private void contextMenuStrip1_Opening(object sender, CancelEventArgs e)
         {
             bool b = MyWord().Length > 0;
@@ -104,7 +116,7 @@ namespace BTW_ETJ
                 yahoo検索ToolStripMenuItem, specialenglishToolStripMenuItem, googleToolStripMenuItem, virtualearthToolStripMenuItem, 検索ToolStripMenuItem }) { item.Enabled = b; }
         }
 
-        /// <summary>検索で引く辞書 (myjishoref の並び)。</summary>
+        /// <summary>The dictionary that 検索 uses, in the order of myjishoref.</summary>
         private void 辞書参照toolStripComboBox_TextChanged(object sender, EventArgs e)
         {
             if (辞書参照toolStripComboBox.SelectedIndex >= 0) { mydictionarymode = 辞書参照toolStripComboBox.SelectedIndex; }
@@ -188,10 +200,16 @@ namespace BTW_ETJ
         #endregion
 
         #region マルチ翻訳設定
-        /// <summary>開くとき、今の関西弁と言語にチェックを付ける (設定ファイルから読んだ値も)。</summary>
+        /// <summary>
+        /// On opening, checks the current 関西弁 and language items, including values read from the
+        /// settings file.
+        /// </summary>
         private void マルチ翻訳設定ToolStripMenuItem_DropDownOpening(object sender, EventArgs e) { MyMultiSet(mymultikansai, mymultilang); }
 
-        /// <summary>関西弁 (0 無効, 1 有効) と言語 (言語メニューの並び) を決め、チェックを付ける。</summary>
+        /// <summary>
+        /// Sets 関西弁 (0 無効, 1 有効) and the language (its place in the language menu), and checks
+        /// their items.
+        /// </summary>
         private void MyMultiSet(int kansai, int lang)
         {
             mymultikansai = kansai; mymultilang = lang;

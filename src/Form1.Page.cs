@@ -8,21 +8,26 @@ namespace BTW_ETJ
     public partial class Form1
     {
         #region ページ
-        // mytabselect: 選択中のタブの番号 (0 から)。ペイン N (webBrowserN, mycompletN) は mytabselect N-1、
-        // myidxcollection / mylinkvalue / myserchkey の添字も N-1。
+        // mytabselect is the index of the selected tab, from 0. Pane N (webBrowserN, mycompletN) has
+        // mytabselect N-1, and its index into myidxcollection, mylinkvalue and myserchkey is N-1 too.
 
         private WebBrowser MyBrowser(int pane) { return new[] { webBrowser1, webBrowser2, webBrowser3, webBrowser4, webBrowser5, webBrowser6, webBrowser7, webBrowser8, webBrowser9, webBrowser10, webBrowser11, webBrowser12, webBrowser13, webBrowser14, webBrowser15, webBrowser16 }[pane - 1]; }
         private int MyComplet(int pane) { return new[] { mycomplet1, mycomplet2, mycomplet3, mycomplet4, mycomplet5, mycomplet6, mycomplet7, mycomplet8, mycomplet9, mycomplet10, mycomplet11, mycomplet12, mycomplet13, mycomplet14, mycomplet15, mycomplet16 }[pane - 1]; }
-        /// <summary>選択中のペインの文書。読込が済んでいなければ null。</summary>
+        /// <summary>The document of the selected pane, or null until it has finished loading.</summary>
         private HtmlDocument MyPageDocument() { return MyComplet(mytabselect + 1) == 1 ? MyBrowser(mytabselect + 1).Document : null; }
-        /// <summary>読込後に探す語: ペイン 2 yourdic, 3 dictionary, 5 encarta, 6 yahoo辞書 (toolStripTextBox14-17)。</summary>
+        /// <summary>
+        /// The word to find after loading: pane 2 yourdic, 3 dictionary, 5 encarta, 6 yahoo辞書
+        /// (toolStripTextBox14-17).
+        /// </summary>
         private string MyFindWord(int pane) { return pane == 2 ? myyourdicfind : pane == 3 ? mydictionaryfind : pane == 5 ? myencartafind : pane == 6 ? myyahoo辞書find : ""; }
-        /// <summary>ページの HTML 全体。</summary>
         private static string MyPageHtml(HtmlDocument doc) { return doc.Body.Parent.OuterHtml; }
 
         private void MyNavigated(WebBrowserNavigatedEventArgs e, ref int complet) { toolStripStatusLabel1.Text = e.Url.ToString(); complet = 0; }
 
-        /// <summary>進み具合を toolStripProgressBar1 の範囲に直して出す (CurrentProgress は -1 や MaximumProgress 超えもある)。</summary>
+        /// <summary>
+        /// Shows the progress within the range of toolStripProgressBar1. CurrentProgress can be -1 or
+        /// above MaximumProgress.
+        /// </summary>
         private void MyProgress(WebBrowserProgressChangedEventArgs e)
         {
             ToolStripProgressBar bar = toolStripProgressBar1;
@@ -30,7 +35,10 @@ namespace BTW_ETJ
             bar.Value = (int)Math.Max(bar.Minimum, Math.Min(bar.Maximum, v));
         }
 
-        /// <summary>読込完了: 完了を記録し、そのペインに設定されたページ内検索・ページコピー・リンクを行う。</summary>
+        /// <summary>
+        /// Loading done: records it, then does the find in page, page copy and link setting that the
+        /// pane has.
+        /// </summary>
         private void MyDocumentCompleted(int pane, ref int complet)
         {
             WebBrowser wb = MyBrowser(pane);
@@ -38,21 +46,25 @@ namespace BTW_ETJ
             MyHookPageMenu(wb);
             myidxcollection[pane - 1] = 0;
             string find = MyFindWord(pane);
-            // 読込直後はまだ配置が動くので、スクロールは timer4 (1 秒) で後から。
+            // The layout still moves just after loading, so timer4 scrolls a second later.
             if (find != "" && MyFind(pane - 1, wb.Document, find)) { timer4.Start(); }
             MyPageCopy(wb.Document);
-            // リンク無効 (mylinkvalue 1) のペインでは、リンクのクリックが何もしない。値はクリックのときに見る。
+            // In a pane set to リンク無効 (mylinkvalue 1) a click on a link does nothing. The value is
+            // read at the time of the click.
             foreach (HtmlElement a in wb.Document.Links) { a.Click += (s, ev) => { ev.ReturnValue = mylinkvalue[pane - 1] != 1; }; }
             if (pane - 1 == mytabselect) { MyShowPageTools(); }
         }
 
-        /// <summary>ページの道具に選択中のペインの値を出す。使えるのはそのページの読込が済んだときだけ。</summary>
+        /// <summary>
+        /// Shows the selected pane's values in the page tools. They are enabled only once that page
+        /// has finished loading.
+        /// </summary>
         private void MyShowPageTools()
         {
             int i = mytabselect;
             bool done = MyComplet(i + 1) == 1;
             リンクtoolStripComboBox.SelectedIndex = mylinkvalue[i];
-            // 文字を出すだけで検索はしない (一覧にある語だと SelectedIndexChanged が起きる)。
+            // Shows the text without searching: a word that is in the list raises SelectedIndexChanged.
             ページ内検索toolStripComboBox.SelectedIndexChanged -= ページ内検索toolStripComboBox_SelectedIndexChanged;
             ページ内検索toolStripComboBox.Text = string.IsNullOrEmpty(myserchkey[i]) ? MyFindWord(i + 1) : myserchkey[i];
             ページ内検索toolStripComboBox.SelectedIndexChanged += ページ内検索toolStripComboBox_SelectedIndexChanged;
@@ -60,7 +72,10 @@ namespace BTW_ETJ
             ページコピーtoolStripComboBox.Enabled = done; リンクtoolStripComboBox.Enabled = done;
         }
 
-        /// <summary>選択中のページで word の次の出現を探してスクロールする。探した語は一覧に残し、ペインの検索語にする。</summary>
+        /// <summary>
+        /// Finds the next occurrence of word in the selected page and scrolls to it. The word stays in
+        /// the list and becomes the pane's find word.
+        /// </summary>
         private void MyFindInPage(string word)
         {
             HtmlDocument doc = MyPageDocument();
@@ -70,7 +85,10 @@ namespace BTW_ETJ
             if (MyFind(mytabselect, doc, word)) { MyScroll(); }
         }
 
-        /// <summary>位置 myidxcollection[i] から (末尾の次は先頭へ) word を含むいちばん内側の要素を探し、scrollelem にする。</summary>
+        /// <summary>
+        /// From position myidxcollection[i], wrapping from the end to the start, finds the innermost
+        /// element that holds word and keeps it in scrollelem.
+        /// </summary>
         private bool MyFind(int i, HtmlDocument doc, string word)
         {
             HtmlElementCollection all = doc.All;
@@ -84,7 +102,10 @@ namespace BTW_ETJ
 
         private static bool MyHasWord(HtmlElement el, string word) { return (el.InnerText ?? "").IndexOf(word, StringComparison.OrdinalIgnoreCase) >= 0; }
 
-        /// <summary>scrollelem の文書上の位置 (myScrollLeft, myScrollTop) までその窓を送る。</summary>
+        /// <summary>
+        /// Scrolls the window to the position of scrollelem in its document (myScrollLeft,
+        /// myScrollTop).
+        /// </summary>
         private void MyScroll()
         {
             myScrollTop = 0; myScrollLeft = 0;
@@ -92,14 +113,17 @@ namespace BTW_ETJ
             scrollelem.Document.Window.ScrollTo(myScrollLeft, myScrollTop);
         }
 
-        /// <summary>mypagecopy_f の通り (1 テキスト, 2 HTML) にページをクリップボードへ。</summary>
+        /// <summary>Copies the page to the clipboard as mypagecopy_f says (1 text, 2 HTML).</summary>
         private void MyPageCopy(HtmlDocument doc)
         {
             string s = mypagecopy_f == 1 ? doc.Body.InnerText : mypagecopy_f == 2 ? MyPageHtml(doc) : "";
             if (!string.IsNullOrEmpty(s)) { Clipboard.SetText(s); }
         }
 
-        /// <summary>選択中のページの HTML から抜き出して textBox1 へ。抜き出すものがなければ何もしない。</summary>
+        /// <summary>
+        /// Extracts from the HTML of the selected page into textBox1. When nothing is found, it does
+        /// nothing.
+        /// </summary>
         private void MyExtractPage(string precede, string follow)
         {
             HtmlDocument doc = MyPageDocument();
@@ -107,8 +131,10 @@ namespace BTW_ETJ
             if (s != "") { textBox1.Text = s; }
         }
 
-        /// <summary>文字列抽出の規則: precede と follow に挟まれた文字列すべてを一行ずつ。どちらかが空なら ""。
-        /// 大文字小文字は問わない (エンジンの OuterHtml はタグ名を大文字で返すことがある)。</summary>
+        /// <summary>
+        /// The extraction rule: every text between precede and follow, one a line, or "" when either is
+        /// empty. Case is ignored, because an engine's OuterHtml may give tag names in capitals.
+        /// </summary>
         private static string MyExtract(string html, string precede, string follow)
         {
             if (precede == "" || follow == "") { return ""; }

@@ -7,14 +7,16 @@ namespace BTW_ETJ
     public partial class Form1
     {
         #region ページ選択文字列
-        /// <summary>addフィラーの区切り。myfiller (なし, スペース, 改行, タブ) と同じ並び。</summary>
+        /// <summary>The separators of addフィラー, in the same order as myfiller (なし, スペース, 改行, タブ).</summary>
         private string[] myfillertext = { "", " ", "\r\n", "\t" };
 
-        /// <summary>ページの右クリックで contextMenuStrip2 を開くようにする (DocumentCompleted から)。
-        /// ページ自身のメニューを止めると、WebBrowser は右クリックの位置に自分の ContextMenuStrip を出す。</summary>
+        /// <summary>
+        /// Makes a right click in the page open contextMenuStrip2 (called from DocumentCompleted). With
+        /// the page's own menu turned off, the WebBrowser shows its ContextMenuStrip where the click was.
+        /// </summary>
         private void MyHookPageMenu(WebBrowser wb) { wb.IsWebBrowserContextMenuEnabled = false; wb.ContextMenuStrip = contextMenuStrip2; }
 
-        /// <summary>表示中のページで選択されている文字列。ページがなければ ""。</summary>
+        /// <summary>The text selected in the page on show, or "" when there is no page.</summary>
         private string MyPageWord()
         {
             HtmlDocument doc = MyBrowser(tabControl1.SelectedIndex + 1).Document;
@@ -22,7 +24,10 @@ namespace BTW_ETJ
             return Convert.ToString(doc.InvokeScript("eval", new object[] { "window.getSelection ? String(window.getSelection()) : document.selection.createRange().text" })).Trim();
         }
 
-        /// <summary>action: コピー, addコピー (クリップボードへ), 貼り付け, add貼り付け (textBox1 へ)。add はフィラーの後に足す。</summary>
+        /// <summary>
+        /// action: コピー and addコピー go to the clipboard, 貼り付け and add貼り付け to textBox1. The add
+        /// forms append the word after the filler.
+        /// </summary>
         private void MyPageText(string action, string word)
         {
             if (word == "") { return; }
@@ -34,14 +39,17 @@ namespace BTW_ETJ
                 case "add貼り付け": textBox1.AppendText(filler + word); break; }
         }
 
-        /// <summary>どの項目も語が要るので、ページに選択がない間は使えない。</summary>
+        /// <summary>Every item needs a word, so all are disabled while the page has no selection.</summary>
         private void contextMenuStrip2_Opening(object sender, CancelEventArgs e)
         {
             bool has = MyPageWord() != "";
             foreach (ToolStripItem item in contextMenuStrip2.Items) { item.Enabled = has; }
         }
 
-        /// <summary>一覧から選んだときだけ変える (myaddfiller は myfiller の添字)。</summary>
+        /// <summary>
+        /// Changes only when an entry of the list is chosen (myaddfiller is an index into
+        /// myfiller).
+        /// </summary>
         private void addフィラーtoolStripComboBox_TextChanged(object sender, EventArgs e)
         {
             if (addフィラーtoolStripComboBox.SelectedIndex >= 0) { myaddfiller = addフィラーtoolStripComboBox.SelectedIndex; }

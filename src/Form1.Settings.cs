@@ -10,7 +10,7 @@ namespace BTW_ETJ
     {
         #region 設定値
         private string myword2;
-        /// <summary>設定ファイル。プログラムと同じフォルダーに置く。</summary>
+        /// <summary>The settings file. It sits in the same folder as the program.</summary>
         private string myinifile = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "BTW_ETJ.ini");
         private string mycurdir;
         private string myoption1precede1 = "", myoption1follow1 = "", myoption1precede2 = "", myoption1follow2 = "", myoption1precede3 = "", myoption1follow3 = "";
@@ -27,7 +27,10 @@ namespace BTW_ETJ
         private int mylineautodelete = 1000;
         private int mycharacterautodelete = 30000;
         private string mygooglefrom = "en", mygoogleto = "ja";
-        /// <summary>ページ内検索の語 (toolStripTextBox14-17: yourdic, dictionary, encarta, yahoo辞書)。</summary>
+        /// <summary>
+        /// The words to find in a page (toolStripTextBox14-17: yourdic, dictionary, encarta,
+        /// yahoo辞書).
+        /// </summary>
         private string myyourdicfind = "", mydictionaryfind = "", myencartafind = "", myyahoo辞書find = "";
         private string[] mypage = { "コピーしない", "テキストコピー", "HTMLコピー" };
         private string[] myjishoref = { "yourdic", "dictionary", "encarta", "yahoo辞書" };
@@ -39,7 +42,7 @@ namespace BTW_ETJ
         private int[] myidxcollection = new int[16];
         private int[] mylinkvalue = new int[16];
         private string[] myserchkey = new string[16];
-        /// <summary>ファイルダイアログを開く。テストはここで答える。</summary>
+        /// <summary>Shows a file dialog. Tests answer it here.</summary>
         internal Func<FileDialog, DialogResult> myshowdialog = d => d.ShowDialog();
         #endregion
 
@@ -47,7 +50,8 @@ namespace BTW_ETJ
         {
             InitializeComponent();
             OtherInitialize();
-            // Mono はツールバーの ToolStripTextBox を中の文字の幅に詰めるので、デザイナーの幅を最小にする。
+            // Mono shrinks a ToolStripTextBox on the toolbar to the width of its text, so the
+            // designer width is kept as the minimum.
             toolStripTextBox1.TextBox.MinimumSize = toolStripTextBox2.TextBox.MinimumSize = toolStripTextBox3.TextBox.MinimumSize = new System.Drawing.Size(63, 0);
             toolStripTextBox37.TextBox.MinimumSize = new System.Drawing.Size(212, 0);
             マルチ翻訳設定ToolStripMenuItem.DropDownOpening += new EventHandler(this.マルチ翻訳設定ToolStripMenuItem_DropDownOpening);
@@ -63,7 +67,8 @@ namespace BTW_ETJ
                 d.Filter = "設定ファイル (*.ini)|*.ini|すべてのファイル (*.*)|*.*";
                 if (myshowdialog(d) != DialogResult.OK) { return; }
                 myinifile = d.FileName; }
-            // 起動時と同じく読み直す。一覧は作り直し、メニューの並びは新しいファイルに従う。
+            // The file is read again as at startup. The lists are rebuilt, and the menu order follows
+            // the new file.
             this.Closing -= new CancelEventHandler(this.Form1_Cancel);
             ページコピーtoolStripComboBox.Items.Clear(); 辞書参照toolStripComboBox.Items.Clear(); addフィラーtoolStripComboBox.Items.Clear();
             サウンドtoolStripComboBox.Items.Clear(); リンクtoolStripComboBox.Items.Clear();
@@ -81,7 +86,7 @@ namespace BTW_ETJ
                     foreach (string line in MySettingLines()) { w.WriteLine(line); } } }
         }
 
-        /// <summary>OtherInitialize が読む形の、今の設定の全行。</summary>
+        /// <summary>Every line of the current settings, in the form that OtherInitialize reads.</summary>
         private IEnumerable<string> MySettingLines()
         {
             string[][] o = {
@@ -116,7 +121,10 @@ namespace BTW_ETJ
             foreach (string line in MyMenuLines("menu", ファイルFToolStripMenuItem.DropDownItems)) { yield return line; }
         }
 
-        /// <summary>メニューの並びと色の行。項目名から ToolStripMenuItem と末尾の数字を除いたものが鍵。</summary>
+        /// <summary>
+        /// The order and colour lines of a menu. The key is the item name with ToolStripMenuItem and any
+        /// number after it removed.
+        /// </summary>
         private static IEnumerable<string> MyMenuLines(string menu, ToolStripItemCollection items)
         {
             foreach (ToolStripItem item in items) {
@@ -145,7 +153,7 @@ namespace BTW_ETJ
             文字数制限toolStripTextBox.Text = myhowmany.ToString(); 行数toolStripTextBox.Text = mylineautodelete.ToString(); 文字数toolStripTextBox.Text = mycharacterautodelete.ToString();
         }
 
-        /// <summary>数字のときだけ読み、それ以外は前の値のまま。</summary>
+        /// <summary>Reads the box only when it holds a number. Otherwise the earlier value stays.</summary>
         private static int MyNumber(ToolStripTextBox box, int value) { return Validation.IsNumeric(box.Text) ? int.Parse(box.Text) : value; }
 
         private void toolStripTextBox5_TextChanged(object sender, EventArgs e) { mykeywordprecede1 = toolStripTextBox5.Text; }
@@ -188,10 +196,13 @@ namespace BTW_ETJ
         #endregion
 
         #region スプリッター
-        /// <summary>バーを持つスプリッターの幅を narrow, middle, wide の順に送る。</summary>
+        /// <summary>
+        /// Steps the width of the splitter that holds the bar through narrow, middle and wide.
+        /// </summary>
         private void MyStepSplitter(SplitContainer sc)
         {
-            // 今の幅に近い段の次へ (Mono は 1 ピクセル少なく置くことがある)。
+            // Goes to the step after the one nearest the current width, because Mono sometimes places
+            // the splitter one pixel short.
             int d = sc.SplitterDistance;
             int next = d < (mysplitternarrow + mysplittermiddle) / 2 ? mysplittermiddle : d < (mysplittermiddle + mysplitterwide) / 2 ? mysplitterwide : mysplitternarrow;
             int max = (sc.Orientation == Orientation.Vertical ? sc.Width : sc.Height) - sc.SplitterWidth - sc.Panel2MinSize;

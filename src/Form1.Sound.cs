@@ -9,13 +9,16 @@ namespace BTW_ETJ
     public partial class Form1
     {
         #region サウンド
-        /// <summary>MCI で開いたファイルの別名。</summary>
+        /// <summary>The alias of the file opened through MCI.</summary>
         private string myalias = "BTWsound";
         private bool mysoundopen;
-        /// <summary>MCI のエラー文を見せる。テストはここで読む。</summary>
+        /// <summary>Shows an MCI error text. Tests read it here.</summary>
         internal Action<string> mysounderror = s => MessageBox.Show(s);
 
-        /// <summary>MCI コマンドを送り、返答を返す。エラーは mciGetErrorStringA の文を見せて null。</summary>
+        /// <summary>
+        /// Sends an MCI command and returns its reply. On an error it shows the text from
+        /// mciGetErrorStringA and returns null.
+        /// </summary>
         private string MySound(string command)
         {
             StringBuilder s = new StringBuilder(256);
@@ -27,17 +30,17 @@ namespace BTW_ETJ
             return null;
         }
 
-        /// <summary>今の再生位置 (ms)。</summary>
+        /// <summary>The current play position in milliseconds.</summary>
         private int MyPosition() { return int.Parse(MySound("status " + myalias + " position") ?? "0"); }
 
-        /// <summary>from から繰り返し終了位置まで再生し、繰り返しのタイマーを動かす。</summary>
+        /// <summary>Plays from "from" to the repeat end position and starts the repeat timer.</summary>
         private void MyPlay(string from)
         {
             timer1.Stop();
             if (MySound("play " + myalias + " from " + from + " to " + toolStripTextBox3.Text) != null) { timer1.Start(); }
         }
 
-        /// <summary>サウンド デバイスを閉じる (終了時)。</summary>
+        /// <summary>Closes the sound device, on exit.</summary>
         private void MyCloseSound()
         {
             timer1.Stop();
@@ -46,7 +49,10 @@ namespace BTW_ETJ
             MySound("stop " + myalias); MySound("close " + myalias);
         }
 
-        /// <summary>繰り返し終了位置を過ぎたら繰り返し開始位置から再生し直し、位置を toolStripProgressBar2 に見せる。</summary>
+        /// <summary>
+        /// Once past the repeat end position, plays again from the repeat start position. Shows the
+        /// position on toolStripProgressBar2.
+        /// </summary>
         private void timer1_Tick(object sender, EventArgs e)
         {
             int pos = MyPosition();
@@ -73,9 +79,9 @@ namespace BTW_ETJ
         private void toolStripButton4_Click(object sender, EventArgs e) { MyPlay(toolStripTextBox1.Text); }
         private void toolStripButton5_Click(object sender, EventArgs e) { timer1.Stop(); MySound("stop " + myalias); }
 
-        /// <summary>入る時の値を取っておく。</summary>
+        /// <summary>Keeps the value the box had on entering.</summary>
         private void MyKeepPosition(ToolStripTextBox box) { mysavetime = double.Parse(box.Text); }
-        /// <summary>数字でなければ取っておいた値に戻す。</summary>
+        /// <summary>Puts the kept value back when the text is not a number.</summary>
         private void MyCheckPosition(ToolStripTextBox box) { if (!Validation.IsNumeric(box.Text)) { box.Text = mysavetime.ToString(); } }
 
         private void toolStripTextBox1_DoubleClick(object sender, EventArgs e) { toolStripTextBox1.Text = MyPosition().ToString(); }
@@ -87,7 +93,10 @@ namespace BTW_ETJ
         private void toolStripTextBox3_Enter(object sender, EventArgs e) { MyKeepPosition(toolStripTextBox3); }
         private void toolStripTextBox3_Leave(object sender, EventArgs e) { MyCheckPosition(toolStripTextBox3); }
 
-        /// <summary>開始位置設定: 開始位置を今の再生位置にし、項目の表示を戻す。</summary>
+        /// <summary>
+        /// 開始位置設定: sets the start position to the current play position and restores the item
+        /// shown.
+        /// </summary>
         private void サウンドtoolStripComboBox_TextChanged(object sender, EventArgs e)
         {
             if (!mysoundopen) { return; }

@@ -12,15 +12,21 @@ namespace BTW_ETJ
     public partial class Form1
     {
         #region 辞書ファイル
-        /// <summary>辞書ファイルの語と意味。ファイルは1行に「語&lt;TAB&gt;意味」の UTF-8 テキスト。</summary>
+        /// <summary>
+        /// The words and meanings of the own word list. The file is UTF-8 text with one
+        /// word&lt;TAB&gt;meaning line a word.
+        /// </summary>
         private SortedDictionary<string, string> myjisho = new SortedDictionary<string, string>();
-        /// <summary>意味を尋ねる (問い, 既定値)。テストはここで答える。</summary>
+        /// <summary>Asks for a meaning (prompt, default). Tests answer it here.</summary>
         internal Func<string, string, string> myinputbox = (prompt, def) => Interaction.InputBox(prompt, "辞書ファイル", def);
-        /// <summary>知らせを出す。テストはここで受ける。</summary>
+        /// <summary>Shows a message. Tests receive it here.</summary>
         internal Action<string> mymessage = s => MessageBox.Show(s, "辞書ファイル");
         private const string myjishofilter = "辞書ファイル (*.txt)|*.txt|すべてのファイル (*.*)|*.*";
 
-        /// <summary>読込: 選んだファイルで一覧を置き換える。読めなければ知らせて一覧はそのまま。</summary>
+        /// <summary>
+        /// 読込: replaces the list with the chosen file. When the file cannot be read, it says so and the
+        /// list stays as it was.
+        /// </summary>
         private void 読込RToolStripMenuItem_Click(object sender, EventArgs e)
         {
             using (OpenFileDialog d = new OpenFileDialog()) {
@@ -43,7 +49,7 @@ namespace BTW_ETJ
                 File.WriteAllLines(d.FileName, myjisho.Select(p => p.Key + "\t" + p.Value), Encoding.UTF8); }
         }
 
-        /// <summary>word の意味を見せる。空の語は何もしない。</summary>
+        /// <summary>Shows the meaning of word. An empty word does nothing.</summary>
         private void MyJishoSearch(string word)
         {
             string meaning;
@@ -55,12 +61,15 @@ namespace BTW_ETJ
         private void 検索FToolStripMenuItem_Click(object sender, EventArgs e) { MyJishoSearch(MyWord()); }
         private void 辞書ファイルToolStripMenuItem1_Click(object sender, EventArgs e) { MyJishoSearch(MyPageWord()); }
 
-        /// <summary>登録: 意味を尋ねて語を加えるか置き換える。空の答えは取り消し。</summary>
+        /// <summary>
+        /// 登録: asks for the meaning, then adds or replaces the word. An empty answer cancels.
+        /// </summary>
         private void 登録SToolStripMenuItem_Click(object sender, EventArgs e)
         {
             string word = MyWord(), meaning;
             if (word == "") { return; }
-            // 1行に語とタブで書くので、タブや改行を含む語はファイルから読み戻せない。
+            // Each word is written on one line before a tab, so a word that holds a tab or a line break
+            // could not be read back from the file.
             if (word.IndexOfAny(new[] { '\t', '\r', '\n' }) >= 0) { mymessage("タブや改行を含む語は登録できません。語を選んでください。"); return; }
             myjisho.TryGetValue(word, out meaning);
             meaning = myinputbox("「" + word + "」の意味", meaning ?? "");

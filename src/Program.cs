@@ -5,7 +5,6 @@ namespace BTW_ETJ
 {
     static class Program
     {
-        /// <summary>アプリケーションのメイン エントリ ポイント。</summary>
         [STAThread]
         static void Main()
         {

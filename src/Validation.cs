@@ -1,12 +1,12 @@
 namespace BTW_ETJ
 {
-    /// <summary>設定値の検査。</summary>
+    /// <summary>Checks on the values read from the settings file.</summary>
     public static class Validation
     {
-        /// <summary>int.Parse がそのまま読める整数なら true。</summary>
+        /// <summary>True when int.Parse can read the text as it is.</summary>
         public static bool IsNumeric(string s) { return int.TryParse(s, out _); }
 
-        /// <summary>空でなく、16進数の数字だけなら true。</summary>
+        /// <summary>True when the text is not empty and holds hexadecimal digits only.</summary>
         public static bool IsHex(string s)
         {
             if (string.IsNullOrEmpty(s)) { return false; }

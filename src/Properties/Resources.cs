@@ -1,6 +1,6 @@
 namespace BTW_ETJ.Properties
 {
-    /// <summary>Properties/Resources.resx の画像。</summary>
+    /// <summary>The images in Properties/Resources.resx.</summary>
     internal static class Resources
     {
         private static System.Resources.ResourceManager resourceMan;

@@ -30,10 +30,12 @@ namespace BTW_ETJ.Tests
         {
             using (Form1 f = NewForm(Ini))
             {
+                f.Show();
                 LookUp(f, "two knives here", "yourdicvesfeToolStripMenuItem", "knives");
                 Assert.Equal("https://www.yourdictionary.com/knife", Status(f));
                 Assert.Equal("knife", Key(f, 2));
                 Assert.Equal("tabPage2", Tab(f));
+                Assert.Equal("knife", Get<ToolStripComboBox>(f, "ページ内検索toolStripComboBox").Text);
             }
         }
 
