@@ -15,8 +15,8 @@ namespace BTW_ETJ
             this.Closing += new System.ComponentModel.CancelEventHandler(this.Form1_Cancel);
             // Encoding.Default is the system's ANSI code page. The file must be saved in that code
             // page, or the Japanese key texts will not match any branch. Any exception in the
-            // loop, including a failed int.Parse, stops reading. The lines before it stay applied,
-            // and the "file missing" message is shown.
+            // loop stops reading. The lines before it stay applied, and the message names the
+            // cause: the "file missing" message only when there is no file.
             try{using (System.IO.StreamReader ms = new System.IO.StreamReader(myinifile, System.Text.Encoding.Default))
             {while ((myword2 = ms.ReadLine()) != null)
                 {
@@ -99,13 +99,13 @@ namespace BTW_ETJ
                     else if (myword2.StartsWith("dictionarymode_") && myword2.EndsWith("_dictionarymode"))
                     {myword2 = myword2.Replace("dictionarymode_", ""); myword2 = myword2.Replace("_dictionarymode", "");
                         // This value later becomes the SelectedIndex of the dictionary combo box,
-                        // so it must fall within the myjishoref entries.
-                        if (Validation.IsNumeric(myword2) == true) { mydictionarymode = int.Parse(myword2); }}
+                        // so a number outside the myjishoref entries leaves the earlier value.
+                        if (Validation.IsNumeric(myword2) == true && int.Parse(myword2) >= 0 && int.Parse(myword2) < myjishoref.Length) { mydictionarymode = int.Parse(myword2); }}
                     else if (myword2.StartsWith("addfiller_") && myword2.EndsWith("_addfiller"))
                     {myword2 = myword2.Replace("addfiller_", ""); myword2 = myword2.Replace("_addfiller", "");
-                        // This value later becomes the SelectedIndex of the filler combo box, so
-                        // it must fall within the myfiller entries.
-                        if (Validation.IsNumeric(myword2) == true) { myaddfiller = int.Parse(myword2); }}
+                        // This value later becomes the SelectedIndex of the filler combo box, so a
+                        // number outside the myfiller entries leaves the earlier value.
+                        if (Validation.IsNumeric(myword2) == true && int.Parse(myword2) >= 0 && int.Parse(myword2) < myfiller.Length) { myaddfiller = int.Parse(myword2); }}
                     else if (myword2.StartsWith("tag1_") && myword2.EndsWith("_precede1"))
                     {myword2 = myword2.Replace("tag1_", ""); myword2 = myword2.Replace("_precede1", ""); mytagprecede1 = myword2;}
                     else if (myword2.StartsWith("tag1_") && myword2.EndsWith("_follow1"))
@@ -128,7 +128,7 @@ namespace BTW_ETJ
                         if (Validation.IsNumeric(myword2) == true) { mymultikansai = int.Parse(myword2); }}
                     else if (myword2.StartsWith("multi_") && myword2.EndsWith("_lang"))
                     {myword2 = myword2.Replace("multi_", ""); myword2 = myword2.Replace("_lang", "");
-                        if (Validation.IsNumeric(myword2) == true) { mymultilang = int.Parse(myword2); }}
+                        if (Validation.IsNumeric(myword2) == true && int.Parse(myword2) >= 0 && int.Parse(myword2) < mymultilangcode.Length * 2) { mymultilang = int.Parse(myword2); }}
                     else if (myword2.StartsWith("google_") && myword2.EndsWith("_from"))
                     {myword2 = myword2.Replace("google_", ""); myword2 = myword2.Replace("_from", ""); mygooglefrom = myword2;}
                     else if (myword2.StartsWith("google_") && myword2.EndsWith("_to"))
@@ -633,8 +633,10 @@ namespace BTW_ETJ
                     }
                     }
                     } 
-                }catch (System.Exception)
+                }catch (System.IO.FileNotFoundException)
                     {System.Windows.Forms.MessageBox.Show("設定ファイル（" + myinifile + "）がありません。" ) ;}
+                 catch (System.Exception ex)
+                    {System.Windows.Forms.MessageBox.Show("設定ファイル（" + myinifile + "）を読み込めません。" + ex.Message ) ;}
                 
             // The directory is read after the settings file is loaded. It is whatever the
             // process's current directory is at this point.
@@ -656,12 +658,13 @@ namespace BTW_ETJ
             ページコピーtoolStripComboBox.Enabled = false;
             
             辞書参照toolStripComboBox.Items.AddRange(myjishoref);
-            // This line is outside the try block. If mydictionarymode is outside the list's index
-            // range, SelectedIndex throws and startup stops.
+            // This line is outside the try block. The reading above keeps mydictionarymode within
+            // the list's index range.
             辞書参照toolStripComboBox.SelectedIndex = mydictionarymode;
 
             addフィラーtoolStripComboBox.Items.AddRange(myfiller);
-            // Also outside the try block. myaddfiller must be a valid index into myfiller.
+            // Also outside the try block. The reading above keeps myaddfiller a valid index into
+            // myfiller.
             addフィラーtoolStripComboBox.SelectedIndex = myaddfiller;
             
             // Add puts mysound in as one single item, so index 0 is always valid here.

@@ -65,8 +65,12 @@ namespace BTW_ETJ.Tests
         [Fact]
         public void MalformedValuesLeaveTheValueBefore()
         {
-            using (Form1 f = NewForm("context1_sortcolor_12345_yourdic\ncontext1_sortcolor_GG0000_検索\nsplitter_30_narrow\nsplitter_abc_wide\nhowmany_x_mojiretu\n"))
+            using (Form1 f = NewForm("context1_sortcolor_12345_yourdic\ncontext1_sortcolor_GG0000_検索\nsplitter_30_narrow\nsplitter_abc_wide\nhowmany_x_mojiretu\n"
+                + "dictionarymode_9_dictionarymode\naddfiller_4_addfiller\nmulti_16_lang\n"))
             {
+                Assert.Equal(0, Get<ToolStripComboBox>(f, "辞書参照toolStripComboBox").SelectedIndex);
+                Assert.Equal(0, Get<ToolStripComboBox>(f, "addフィラーtoolStripComboBox").SelectedIndex);
+                Assert.Equal(0, Get<int>(f, "mymultilang"));
                 Assert.Equal(Color.Tomato.ToArgb(), Get<ToolStripMenuItem>(f, "yahoo辞書ToolStripMenuItem").ForeColor.ToArgb());
                 Assert.Equal(Get<ToolStripMenuItem>(f, "選択ToolStripMenuItem").ForeColor, Get<ToolStripMenuItem>(f, "検索ToolStripMenuItem").ForeColor);
                 Assert.Equal(2, Get<ContextMenuStrip>(f, "contextMenuStrip1").Items.Count);
