@@ -100,12 +100,12 @@ namespace BTW_ETJ
                     {myword2 = myword2.Replace("dictionarymode_", ""); myword2 = myword2.Replace("_dictionarymode", "");
                         // This value later becomes the SelectedIndex of the dictionary combo box,
                         // so a number outside the myjishoref entries leaves the earlier value.
-                        if (Validation.IsNumeric(myword2) == true && int.Parse(myword2) >= 0 && int.Parse(myword2) < myjishoref.Length) { mydictionarymode = int.Parse(myword2); }}
+                        if (Validation.IsIndex(myword2, myjishoref.Length) == true) { mydictionarymode = int.Parse(myword2); }}
                     else if (myword2.StartsWith("addfiller_") && myword2.EndsWith("_addfiller"))
                     {myword2 = myword2.Replace("addfiller_", ""); myword2 = myword2.Replace("_addfiller", "");
                         // This value later becomes the SelectedIndex of the filler combo box, so a
                         // number outside the myfiller entries leaves the earlier value.
-                        if (Validation.IsNumeric(myword2) == true && int.Parse(myword2) >= 0 && int.Parse(myword2) < myfiller.Length) { myaddfiller = int.Parse(myword2); }}
+                        if (Validation.IsIndex(myword2, myfiller.Length) == true) { myaddfiller = int.Parse(myword2); }}
                     else if (myword2.StartsWith("tag1_") && myword2.EndsWith("_precede1"))
                     {myword2 = myword2.Replace("tag1_", ""); myword2 = myword2.Replace("_precede1", ""); mytagprecede1 = myword2;}
                     else if (myword2.StartsWith("tag1_") && myword2.EndsWith("_follow1"))
@@ -128,7 +128,7 @@ namespace BTW_ETJ
                         if (Validation.IsNumeric(myword2) == true) { mymultikansai = int.Parse(myword2); }}
                     else if (myword2.StartsWith("multi_") && myword2.EndsWith("_lang"))
                     {myword2 = myword2.Replace("multi_", ""); myword2 = myword2.Replace("_lang", "");
-                        if (Validation.IsNumeric(myword2) == true && int.Parse(myword2) >= 0 && int.Parse(myword2) < mymultilangcode.Length * 2) { mymultilang = int.Parse(myword2); }}
+                        if (Validation.IsIndex(myword2, mymultilangcode.Length * 2) == true) { mymultilang = int.Parse(myword2); }}
                     else if (myword2.StartsWith("google_") && myword2.EndsWith("_from"))
                     {myword2 = myword2.Replace("google_", ""); myword2 = myword2.Replace("_from", ""); mygooglefrom = myword2;}
                     else if (myword2.StartsWith("google_") && myword2.EndsWith("_to"))
