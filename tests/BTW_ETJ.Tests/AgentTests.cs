@@ -77,7 +77,7 @@ namespace BTW_ETJ.Tests
         }
 
         [Fact]
-        public void CommandsOfTheCharacterRunTheirJobs()
+        public void CommandsOfTheCharacterSpeakAndHide()
         {
             using (Form1 f = NewForm())
             {

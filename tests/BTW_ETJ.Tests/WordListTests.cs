@@ -8,7 +8,7 @@ namespace BTW_ETJ.Tests
 {
     public class WordListTests
     {
-        static readonly string File1 = Path.Combine(Path.GetTempPath(), "btw_wordlist_test.txt");
+        static readonly string WordListFile = Path.Combine(Path.GetTempPath(), "btw_wordlist_test.txt");
 
         /// <summary>Asks the word in textBox1 through the menu item; returns the messages shown.</summary>
         static List<string> Use(Form1 f, string item, string word, string answer = "", List<string> asked = null)
@@ -24,21 +24,21 @@ namespace BTW_ETJ.Tests
         [Fact]
         public void RegisterSearchWriteReadBackAndDelete()
         {
-            File.Delete(File1);
+            File.Delete(WordListFile);
             using (Form1 f = NewForm())
             {
                 Use(f, "登録SToolStripMenuItem", "apple", "りんご");
                 Use(f, "登録SToolStripMenuItem", " pear ", "梨");
                 Assert.Contains("りんご", Use(f, "検索FToolStripMenuItem", "apple")[0]);
                 Assert.Contains("ありません", Use(f, "検索FToolStripMenuItem", "grape")[0]);
-                AnswerDialogs(f, File1);
+                AnswerDialogs(f, WordListFile);
                 Click(f, "書込OToolStripMenuItem");
             }
-            Assert.Equal(new[] { "apple\tりんご", "pear\t梨" }, File.ReadAllLines(File1));
+            Assert.Equal(new[] { "apple\tりんご", "pear\t梨" }, File.ReadAllLines(WordListFile));
             using (Form1 f = NewForm())
             {
                 Assert.Contains("ありません", Use(f, "検索FToolStripMenuItem", "pear")[0]);
-                AnswerDialogs(f, File1);
+                AnswerDialogs(f, WordListFile);
                 Click(f, "読込RToolStripMenuItem");
                 Assert.Contains("梨", Use(f, "検索FToolStripMenuItem", "pear")[0]);
                 Use(f, "削除DToolStripMenuItem", "pear");
