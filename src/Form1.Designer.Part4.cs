@@ -3,8 +3,6 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
-using System.Timers;
-using System.Net.Sockets;
 
 
 namespace BTW_ETJ
@@ -12,7 +10,7 @@ namespace BTW_ETJ
     public partial class Form1 : Form
     {
         /// <summary>
-        /// Position boxes start disabled showing 0; every menu item wires a click handler.
+        /// Position boxes start disabled showing 0.
         /// </summary>
         private void InitializeComponentPart4()
         {

@@ -122,8 +122,7 @@ namespace BTW_ETJ
             this.axAgent1.Enabled = true;
             this.axAgent1.Location = new System.Drawing.Point(288, 0);
             this.axAgent1.Name = "axAgent1";
-            ((System.Windows.Forms.AxHost)(this.axAgent1)).OcxState =
-((System.Windows.Forms.AxHost.State)(resources.GetObject("axAgent1.OcxState")));
+            this.axAgent1.OcxState = ((System.Windows.Forms.AxHost.State)(resources.GetObject("axAgent1.OcxState")));
             this.axAgent1.Size = new System.Drawing.Size(32, 32);
             this.axAgent1.TabIndex = 2;
             this.axAgent1.Command += new AxAgentObjects._AgentEvents_CommandEventHandler(this.axAgent1_Command);
@@ -144,8 +143,7 @@ namespace BTW_ETJ
             this.Icon = ((System.Drawing.Icon)(resources.GetObject("$this.Icon")));
             this.MainMenuStrip = this.menuStrip1;
             this.Name = "Form1";
-            this.Text = "a Browser with the Training Wheel which translates news from English inTo Japanese." +
-    "";
+            this.Text = "a Browser with the Training Wheel which translates news from English inTo Japanese.";
             this.WindowState = System.Windows.Forms.FormWindowState.Maximized;
             this.splitContainer1.Panel1.ResumeLayout(false);
             this.splitContainer1.Panel1.PerformLayout();
