@@ -9,7 +9,7 @@ namespace BTW_ETJ
         #region 設定ファイル初期設定
         private void OtherInitialize()
         {
-            // The clipboard is emptied at startup, before the settings are read.
+            // The clipboard is emptied each time the settings are read (at startup and by 開く).
             System.Windows.Forms.Clipboard.Clear();
             // The closing handler is attached here, not in the designer code.
             this.Closing += new System.ComponentModel.CancelEventHandler(this.Form1_Cancel);
