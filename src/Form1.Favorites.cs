@@ -78,7 +78,7 @@ namespace BTW_ETJ
             File.WriteAllText(Path.Combine(myfavoritesdir, name + ".url"), "[InternetShortcut]\r\nURL=" + wb.Url.AbsoluteUri + "\r\n");
         }
 
-        private void treeView1_MouseDown(object sender, MouseEventArgs e) { _intX = e.X; _intY = e.Y; }
+        private void treeView1_MouseDown(object sender, MouseEventArgs e) { _mouseDownX = e.X; _mouseDownY = e.Y; }
 
         /// <summary>
         /// Opens the address of the entry that was pressed in the current pane. A folder does
@@ -86,7 +86,7 @@ namespace BTW_ETJ
         /// </summary>
         private void treeView1_Click(object sender, EventArgs e)
         {
-            TreeNode node = treeView1.GetNodeAt(_intX, _intY);
+            TreeNode node = treeView1.GetNodeAt(_mouseDownX, _mouseDownY);
             if (node == null || !(node.Tag is string)) { return; }
             toolStripStatusLabel1.Text = (string)node.Tag;
             MyBrowser(tabControl1.SelectedIndex + 1).Navigate((string)node.Tag);

@@ -89,13 +89,13 @@ namespace BTW_ETJ
         /// <summary>Every line of the current settings, in the form that OtherInitialize reads.</summary>
         private IEnumerable<string> MySettingLines()
         {
-            string[][] o = {
+            string[][] options = {
                 new[] { myoption1precede1, myoption1follow1, myoption1precede2, myoption1follow2, myoption1precede3, myoption1follow3 },
                 new[] { myoption2precede1, myoption2follow1, myoption2precede2, myoption2follow2, myoption2precede3, myoption2follow3 },
                 new[] { myoption3precede1, myoption3follow1, myoption3precede2, myoption3follow2, myoption3precede3, myoption3follow3 } };
-            string[] k = { mykeywordprecede1, mykeywordfollow1, mykeywordprecede2, mykeywordfollow2, mykeywordprecede3, mykeywordfollow3 };
-            for (int i = 0; i < 3; i++) { for (int j = 0; j < 6; j++) { yield return "option" + (i + 1) + "_" + o[i][j] + "_" + (j % 2 == 0 ? "precede" : "follow") + (j / 2 + 1); } }
-            for (int j = 0; j < 6; j++) { yield return "keyword" + (j / 2 + 1) + "_" + k[j] + "_" + (j % 2 == 0 ? "precede" : "follow") + (j / 2 + 1); }
+            string[] keywords = { mykeywordprecede1, mykeywordfollow1, mykeywordprecede2, mykeywordfollow2, mykeywordprecede3, mykeywordfollow3 };
+            for (int i = 0; i < 3; i++) { for (int j = 0; j < 6; j++) { yield return "option" + (i + 1) + "_" + options[i][j] + "_" + (j % 2 == 0 ? "precede" : "follow") + (j / 2 + 1); } }
+            for (int j = 0; j < 6; j++) { yield return "keyword" + (j / 2 + 1) + "_" + keywords[j] + "_" + (j % 2 == 0 ? "precede" : "follow") + (j / 2 + 1); }
             yield return "splitter_" + mysplitternarrow + "_narrow";
             yield return "splitter_" + mysplittermiddle + "_middle";
             yield return "splitter_" + mysplitterwide + "_wide";

@@ -56,9 +56,9 @@ namespace BTW_ETJ
         private void timer1_Tick(object sender, EventArgs e)
         {
             int pos = MyPosition();
-            if (pos >= MyNumber(toolStripTextBox3, (int)mydouble)) { MyPlay(toolStripTextBox2.Text); pos = MyPosition(); }
+            if (pos >= MyNumber(toolStripTextBox3, (int)mysoundlength)) { MyPlay(toolStripTextBox2.Text); pos = MyPosition(); }
             ToolStripProgressBar bar = toolStripProgressBar2;
-            bar.Value = bar.Minimum + (int)((bar.Maximum - bar.Minimum) * Math.Min(pos, mydouble) / Math.Max(mydouble, 1));
+            bar.Value = bar.Minimum + (int)((bar.Maximum - bar.Minimum) * Math.Min(pos, mysoundlength) / Math.Max(mysoundlength, 1));
         }
 
         private void toolStripButton3_Click(object sender, EventArgs e)
@@ -72,8 +72,8 @@ namespace BTW_ETJ
                 toolStripLabel3.Text = mysoundopen ? Path.GetFileName(d.FileName) : "ファイル未設定"; }
             if (!mysoundopen) { return; }
             MySound("set " + myalias + " time format milliseconds");
-            mydouble = double.Parse(MySound("status " + myalias + " length") ?? "0");
-            toolStripLabel2.Text = toolStripTextBox3.Text = mydouble.ToString();
+            mysoundlength = double.Parse(MySound("status " + myalias + " length") ?? "0");
+            toolStripLabel2.Text = toolStripTextBox3.Text = mysoundlength.ToString();
         }
 
         private void toolStripButton4_Click(object sender, EventArgs e) { MyPlay(toolStripTextBox1.Text); }

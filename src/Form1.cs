@@ -16,12 +16,12 @@ namespace BTW_ETJ
     {
         /// <summary>
         /// Sends an MCI command string through winmm. The result is an MCI error code, and zero
-        /// means success. Any reply text is written into s2, with i1 as its capacity in characters.
-        /// Keep the StringBuilder capacity at least as large as i1, or the call can write past the
-        /// buffer.
+        /// means success. Any reply text is written into lpstrReturnString, with uReturnLength as its
+        /// capacity in characters. Keep the StringBuilder capacity at least as large as
+        /// uReturnLength, or the call can write past the buffer.
         /// </summary>
         [System.Runtime.InteropServices.DllImport("winmm.dll", EntryPoint = "mciSendString")]
-        private static extern int mciSendString(string s1, StringBuilder s2, int i1, int i2);
+        private static extern int mciSendString(string lpstrCommand, StringBuilder lpstrReturnString, int uReturnLength, int hwndCallback);
 
         /// <summary>
         /// Turns a nonzero code returned by mciSendString into readable text. This is the ANSI
@@ -63,8 +63,8 @@ namespace BTW_ETJ
         /// </summary>
         private IAgentCtlCharacterEx mymerlin;
         /// <summary>
-        /// The int fields from here on are set and read elsewhere in the partial class. Their
-        /// meaning is defined only by that code, so it is not described here.
+        /// The fields from here on are set and read in the other files of the partial class, and
+        /// that code defines their meaning. Some of them are used nowhere.
         /// </summary>
         private int mygoogle_f;
         /// <summary>
@@ -125,7 +125,7 @@ namespace BTW_ETJ
         /// GetForegroundWindow returns on both 32-bit and 64-bit processes.
         /// </summary>
         private nint myptr;
-        private double mydouble;
+        private double mysoundlength;
         /// <summary>
         /// Holds a stored double value. Its units are set by the code that writes it.
         /// </summary>
@@ -137,10 +137,10 @@ namespace BTW_ETJ
         /// </summary>
         private FileSystemWatcher _fileSystemWatcher;
         /// <summary>
-        /// A pair of stored int coordinates, X and Y.
+        /// The point where the mouse was last pressed in treeView1, X and Y.
         /// </summary>
-        private int _intX;
-        private int _intY;
+        private int _mouseDownX;
+        private int _mouseDownY;
 
         /// <summary>
         /// The designer container for components that have no parent control, such as the timers
